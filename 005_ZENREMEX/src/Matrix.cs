@@ -249,7 +249,7 @@ namespace ZENREMEX
 			x_mtrx* ptr = this.mData;
 			if (ptr != null && ptr->data != null)
 			{
-				Module1.free((uint)ptr->data);
+				Module1.free(ptr->data);
 				this.mData->data = (void *)0;
 			}
 			if (this.mData != null)
@@ -297,7 +297,7 @@ namespace ZENREMEX
 			x_mtrx* ptr = this.mData;
 			if (ptr != null && ptr->data != null)
 			{
-				Module1.free((uint)ptr->data);
+				Module1.free(ptr->data);
 				this.mData->data = (void *)0;
 			}
 			x_mtrx* mData = this.mData;
@@ -308,10 +308,10 @@ namespace ZENREMEX
 				{
 					// Eight bytes per double cell and two per 16-bit cell, so 3x4 takes 96 bytes
 					// as DOUBLE and 24 as UINT16. A count of zero or less leaves data null.
-					mData->data = (void *)((int)Module1.malloc((uint)(num2 << 3)));
+					mData->data = Module1.malloc((uint)(num2 << 3));
 					return;
 				}
-				mData->data = (void *)((int)Module1.malloc((uint)(num2 << 1)));
+				mData->data = Module1.malloc((uint)(num2 << 1));
 			}
 		}
 		
@@ -320,7 +320,7 @@ namespace ZENREMEX
 			x_mtrx* ptr = this.mData;
 			if (ptr != null && ptr->data != null)
 			{
-				Module1.free((uint)ptr->data);
+				Module1.free(ptr->data);
 				this.mData->data = (void *)0;
 			}
 		}

@@ -407,9 +407,9 @@ namespace ZENREMEX
                 // header and only one DOF block (cells 8 to 17). So dofIdx 0 is the only valid DOF
                 // index for a switch column.
                 if (xfrType == PCEXfrCntlType.DOF)
-                    this.initMatrix(Matrix.MatrixType.DOUBLE, PCEConstants.XFUNC_CNTL_ELEM, colCount);
+                    this.initMatrix(MatrixType.DOUBLE, PCEConstants.XFUNC_CNTL_ELEM, colCount);
                 else if (xfrType == PCEXfrCntlType.SWITCH)
-                    this.initMatrix(Matrix.MatrixType.DOUBLE, 18, colCount);
+                    this.initMatrix(MatrixType.DOUBLE, 18, colCount);
                 else
                 {
                     // Any other type is rejected here, so a constructed instance is always one of
@@ -844,11 +844,11 @@ namespace ZENREMEX
             // The matrix is stored column by column, and each classifier owns one column of mRows
             // cells. So its first cell sits at mRows * clsfIdx. For example, with 88 rows,
             // classifier 3 starts at cell 264.
-            int xfrCntlIdx = (mData)->mRows * clsfIdx;
+            int xfrCntlIdx = (mData)->rows * clsfIdx;
 
             // A negative index, or one at or past mCols, gives an offset outside the rows * cols
             // buffer and is rejected here. The check covers only the start of the column.
-            if (xfrCntlIdx < 0 || xfrCntlIdx >= ((mData)->mRows * (mData)->mCols))
+            if (xfrCntlIdx < 0 || xfrCntlIdx >= ((mData)->rows * (mData)->cols))
             {
                 throw new System.IndexOutOfRangeException("PCEXfrCntlIn, Matrix offset out of bounds");
             }
@@ -856,7 +856,7 @@ namespace ZENREMEX
             {
                 // The offset is counted in doubles, so the pointer arithmetic is done on a double*
                 // before the result is cast to XfrCntl*.
-                return (XfrCntl*)(((double*)((mData)->mData)) + xfrCntlIdx);
+                return (XfrCntl*)(((double*)((mData)->data)) + xfrCntlIdx);
             }
         }
 

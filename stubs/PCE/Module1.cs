@@ -1,0 +1,439 @@
+// Stand-in for the native PCE client library (Module1), which talks to the PCE control engine
+// running on the communicator device. The device and its engine can't be had, so the engine runs
+// here, in-process: a store of named variables (double, string, double and 16-bit matrices), step
+// controls, slave variable links, lock state, error texts, a shared-memory block holding the step
+// error, and timers. While started it steps on a background thread, so FRAME_CNT advances once a
+// frame (DAQ_FRINC / DAQ_SAMP seconds when both are set); a stopped engine doesn't step.
+// It answers only from what it was given.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+
+public static unsafe class Module1
+{
+    // Return codes of the engine (the first three match the engine's own PCEErrorCodes).
+    public const int SUCCESS = 0;
+    public const int FUNC_TIMEOUT = 115;
+    public const int WAIT_DATA_TIMEOUT = 116;
+    public const int VAR_NOT_VALID = 126;
+    public const int FUNC_UNKNOWN = 127;
+    public const int VAR_TYPE_INVALID = 128;
+    public const int NOT_SUPPORTED = 129;
+
+    // Variable types (PCEVarType) and function requests (PCEStepState) the engine understands.
+    const short MAT_DBL = 1, MAT_BYTE = 2, DBL = 3, STR = 4;
+    const int STEP_SLAVE_CONFIGURE = 1, STEP_SLAVE_SETVALUES = 2, STEP_SLAVE_START = 3, STEP_SLAVE_STOP = 4,
+        STEP_STOP_DEVICE_TRAINING = 13, STEP_TERMINATE = 7;
+    const short STEP_CNTL_RESET = 2;
+    const short DIR_IN = 1, DIR_OUT = 2;
+
+    public static nint PCEsm;
+    public static nint hMapFile;
+    public static short RemotePCE;
+    public static int g_RemotePCEPort;
+    public static short myPCELockCode;
+
+    class Var
+    {
+        public short Type;
+        public int Rows, Cols, MaxEl;
+        public double[] Cells = new double[0];
+        public string Text = "";
+        public short LockState;
+        public readonly Dictionary<short, short> SlaveLinks = new Dictionary<short, short>();
+    }
+
+    class Step
+    {
+        public short Control, RunMode;
+        public string Command;
+    }
+
+    static readonly object engine = new object();
+    static readonly Dictionary<string, Var> vars = new Dictionary<string, Var>();
+    static readonly SortedDictionary<short, Step> steps = new SortedDictionary<short, Step>();
+    static readonly Dictionary<int, nint> errorTexts = new Dictionary<int, nint>();
+    static nint sharedMemory;
+    static Thread stepper;
+    static volatile bool running;
+
+    static Module1()
+    {
+        putDouble("PCE_RUNNING", 0);
+        putDouble("FRAME_CNT", 0);
+    }
+
+    // Shared memory: int 0 the PCE return code of the step in error, int 1 its native code,
+    // uint 2 the id of the step.
+    static int* errorBlock => (int*)sharedMemory;
+
+    #region memory
+    public static void* malloc(uint size) => (void*)Marshal.AllocHGlobal((int)Math.Max(size, 1u));
+
+    public static void free(void* ptr)
+    {
+        if (ptr != null)
+            Marshal.FreeHGlobal((IntPtr)ptr);
+    }
+    #endregion
+
+    #region connection
+    public static int PCEOpen()
+    {
+        lock (engine)
+        {
+            if (sharedMemory == 0)
+            {
+                sharedMemory = Marshal.AllocHGlobal(64);
+                for (int i = 0; i < 16; i++)
+                    errorBlock[i] = 0;
+            }
+            PCEsm = sharedMemory;
+            hMapFile = 1;
+            myPCELockCode = 1;
+            return SUCCESS;
+        }
+    }
+
+    public static void PCEClose(nint sm, nint hMap)
+    {
+        // The mapping is the engine's own memory: closing drops the client's handle only.
+        hMapFile = 0;
+    }
+
+    public static void PCEEnableClientLogging(short enable)
+    {
+        // This stand-in keeps no client log.
+    }
+
+    public static int PCESyncDateTime() => SUCCESS;
+
+    public static int PCERemoteSystemCall(sbyte* cmd) => NOT_SUPPORTED;
+
+    public static void PCERemoteCancelIO()
+    {
+        // Every request completes before it returns, so no I/O is ever pending.
+    }
+    #endregion
+
+    #region variables
+    static string str(sbyte* s) => new string(s);
+
+    static void putDouble(string name, double value)
+    {
+        Var v = getOrAdd(name, DBL, 1);
+        v.Rows = v.Cols = 1;
+        v.Cells = new[] { value };
+    }
+
+    static Var getOrAdd(string name, short type, int maxEl)
+    {
+        if (!vars.TryGetValue(name, out Var v))
+            vars[name] = v = new Var();
+        v.Type = type;
+        v.MaxEl = Math.Max(v.MaxEl, maxEl);
+        return v;
+    }
+
+    /// <summary>Creates or replaces a variable. data: a double, an ANSI string, or rows*cols cells
+    /// (column-major) of doubles (MAT_DBL) or 16-bit values (MAT_BYTE).</summary>
+    public static int PCEPutVar(sbyte* name, short type, void* data, int rows, int cols, uint maxEl, short lockVar)
+    {
+        lock (engine)
+        {
+            string n = str(name);
+            if (type < MAT_DBL || type > STR)
+                return VAR_TYPE_INVALID;
+            int count = rows * cols;
+            Var v = getOrAdd(n, type, (int)Math.Min(maxEl, int.MaxValue));
+            v.LockState |= lockVar != 0 ? myPCELockCode : (short)0;
+            v.Rows = rows;
+            v.Cols = cols;
+            if (type == STR)
+                v.Text = str((sbyte*)data);
+            else if (type == DBL)
+                v.Cells = new[] { *(double*)data };
+            else
+            {
+                v.Cells = new double[count];
+                for (int i = 0; i < count; i++)
+                    v.Cells[i] = type == MAT_DBL ? ((double*)data)[i] : ((ushort*)data)[i];
+            }
+            v.MaxEl = Math.Max(v.MaxEl, type == STR ? v.Text.Length : count);
+            v.LockState &= (short)~myPCELockCode;
+            Monitor.PulseAll(engine);
+            return SUCCESS;
+        }
+    }
+
+    static int[] selected(int n, ulong mask) =>
+        Enumerable.Range(0, n).Where(i => mask == 0 || (i < 64 && (mask & (1UL << i)) != 0)).ToArray();
+
+    /// <summary>Reads a variable into a buffer allocated with malloc (the caller frees it): a double,
+    /// an ANSI string, or the matrix cells, column-major, of the rows and columns whose mask bits are
+    /// set (a mask of 0 selects all).</summary>
+    public static int PCEGetVar(sbyte* name, short* type, void** data, int* rows, int* cols, ulong rowMask, ulong colMask, short lockVar)
+    {
+        lock (engine)
+        {
+            if (!vars.TryGetValue(str(name), out Var v))
+                return VAR_NOT_VALID;
+            *type = v.Type;
+            if (v.Type == STR)
+            {
+                byte[] bytes = Encoding.Default.GetBytes(v.Text);
+                byte* buf = (byte*)malloc((uint)bytes.Length + 1);
+                Marshal.Copy(bytes, 0, (IntPtr)buf, bytes.Length);
+                buf[bytes.Length] = 0;
+                *data = buf;
+                *rows = 1;
+                *cols = v.Text.Length;
+                return SUCCESS;
+            }
+            int[] r = v.Type == DBL ? new[] { 0 } : selected(v.Rows, rowMask);
+            int[] c = v.Type == DBL ? new[] { 0 } : selected(v.Cols, colMask);
+            int size = v.Type == MAT_BYTE ? 2 : 8;
+            byte* cells = (byte*)malloc((uint)(r.Length * c.Length * size));
+            for (int j = 0; j < c.Length; j++)
+                for (int i = 0; i < r.Length; i++)
+                {
+                    double value = v.Cells[c[j] * v.Rows + r[i]];
+                    if (size == 2)
+                        ((ushort*)cells)[j * r.Length + i] = (ushort)value;
+                    else
+                        ((double*)cells)[j * r.Length + i] = value;
+                }
+            *data = cells;
+            *rows = r.Length;
+            *cols = c.Length;
+            return SUCCESS;
+        }
+    }
+
+    /// <summary>Returns 1 when the variable exists (its facts filled in), else 0.</summary>
+    public static int PCEGetVarInfo(sbyte* name, int* maxEl, int* size, int* refs, short* type)
+    {
+        lock (engine)
+        {
+            if (!vars.TryGetValue(str(name), out Var v))
+                return 0;
+            *maxEl = v.MaxEl;
+            *size = v.Type == STR ? v.Text.Length : v.Rows * v.Cols;
+            *refs = v.SlaveLinks.Count;
+            *type = v.Type;
+            return 1;
+        }
+    }
+
+    /// <summary>Names of the variables linked to a step (0: any step) in the given directions (bit 1
+    /// in, bit 2 out; with both, step 0 lists every variable), one a line. Writes at most bufLen
+    /// bytes with its terminating null, and sets needed to the whole length.</summary>
+    public static int PCEGetVarList(int step, short dir, sbyte* buf, int bufLen, int* needed)
+    {
+        lock (engine)
+        {
+            bool all = step == 0 && (dir & (DIR_IN | DIR_OUT)) == (DIR_IN | DIR_OUT);
+            IEnumerable<string> names = vars.Where(kv => all || kv.Value.SlaveLinks.Any(l =>
+                (step == 0 || l.Key == step) && (l.Value & dir) != 0)).Select(kv => kv.Key);
+            byte[] bytes = Encoding.Default.GetBytes(string.Join("\n", names));
+            *needed = bytes.Length + 1;
+            if (buf != null && bufLen > 0)
+            {
+                int n = Math.Min(bytes.Length, bufLen - 1);
+                Marshal.Copy(bytes, 0, (IntPtr)buf, n);
+                buf[n] = 0;
+            }
+            return SUCCESS;
+        }
+    }
+
+    /// <summary>Links an existing variable to a slave step as its input or output.</summary>
+    public static int PCESetVar(sbyte* name, short varType, uint maxEl, int reserved, short stepId, short slaveDir)
+    {
+        lock (engine)
+        {
+            if (!vars.TryGetValue(str(name), out Var v))
+                return VAR_NOT_VALID;
+            v.SlaveLinks.TryGetValue(stepId, out short dirs);
+            v.SlaveLinks[stepId] = (short)(dirs | slaveDir);
+            v.MaxEl = Math.Max(v.MaxEl, (int)Math.Min(maxEl, int.MaxValue));
+            return SUCCESS;
+        }
+    }
+
+    public static short PCEGetVarLockState(sbyte* name)
+    {
+        lock (engine)
+            return vars.TryGetValue(str(name), out Var v) ? v.LockState : (short)0;
+    }
+
+    /// <summary>Waits until a double variable reaches value. Returns at once with the step error
+    /// when one is set, WAIT_DATA_TIMEOUT after timeoutSec seconds.</summary>
+    public static int PCEWaitVarValue(sbyte* name, double value, double* current, int timeoutSec)
+    {
+        string n = str(name);
+        DateTime end = DateTime.UtcNow.AddSeconds(timeoutSec);
+        lock (engine)
+        {
+            while (true)
+            {
+                if (!vars.TryGetValue(n, out Var v) || v.Type != DBL)
+                    return VAR_NOT_VALID;
+                *current = v.Cells[0];
+                if (sharedMemory != 0 && errorBlock[1] != SUCCESS)
+                    return errorBlock[0];
+                if (*current >= value)
+                    return SUCCESS;
+                TimeSpan left = end - DateTime.UtcNow;
+                if (left <= TimeSpan.Zero)
+                    return WAIT_DATA_TIMEOUT;
+                Monitor.Wait(engine, left);
+            }
+        }
+    }
+    #endregion
+
+    #region steps
+    public static int PCESetStepCntl(short step, short cntl, short runMode, sbyte* cmd)
+    {
+        lock (engine)
+        {
+            if (cntl == STEP_CNTL_RESET)
+                steps.Remove(step);
+            else
+                steps[step] = new Step { Control = cntl, RunMode = runMode, Command = str(cmd) };
+            return SUCCESS;
+        }
+    }
+
+    /// <summary>The ids of the steps that hold a control; with ids null only count is set.</summary>
+    public static int PCEGetStepIDs(short* ids, int max, int* count)
+    {
+        lock (engine)
+        {
+            *count = steps.Count;
+            int i = 0;
+            if (ids != null)
+                foreach (short id in steps.Keys.Take(max))
+                    ids[i++] = id;
+            return SUCCESS;
+        }
+    }
+
+    public static int PCEGetStepError(int* pceCode, int* nativeCode, uint* stepId)
+    {
+        lock (engine)
+        {
+            *pceCode = errorBlock[0];
+            *nativeCode = errorBlock[1];
+            *stepId = (uint)errorBlock[2];
+            return SUCCESS;
+        }
+    }
+
+    public static void PCEResetStepErrors()
+    {
+        lock (engine)
+        {
+            errorBlock[0] = 0;
+            errorBlock[1] = 0;
+        }
+    }
+
+    /// <summary>Runs a function request (a PCEStepState) to its end.</summary>
+    public static int PCEFuncRqst(int state, int timeoutSec)
+    {
+        lock (engine)
+        {
+            switch (state)
+            {
+                case STEP_SLAVE_START:
+                    if (!running)
+                    {
+                        running = true;
+                        putDouble("PCE_RUNNING", 1);
+                        stepper = new Thread(step) { IsBackground = true, Name = "PCE stepper" };
+                        stepper.Start();
+                    }
+                    return SUCCESS;
+                case STEP_SLAVE_STOP:
+                case STEP_TERMINATE:
+                    running = false;
+                    putDouble("PCE_RUNNING", 0);
+                    Monitor.PulseAll(engine);
+                    return SUCCESS;
+                default:
+                    return state >= STEP_SLAVE_CONFIGURE && state <= STEP_STOP_DEVICE_TRAINING ? SUCCESS : FUNC_UNKNOWN;
+            }
+        }
+    }
+
+    static double frameSeconds()
+    {
+        if (vars.TryGetValue("DAQ_FRINC", out Var inc) && vars.TryGetValue("DAQ_SAMP", out Var samp)
+            && inc.Type == DBL && samp.Type == DBL && inc.Cells[0] > 0 && samp.Cells[0] > 0)
+            return inc.Cells[0] / samp.Cells[0];
+        return 0.05;
+    }
+
+    static void step()
+    {
+        lock (engine)
+        {
+            while (running)
+            {
+                Monitor.Wait(engine, TimeSpan.FromSeconds(frameSeconds()));
+                if (!running)
+                    break;
+                putDouble("FRAME_CNT", vars["FRAME_CNT"].Cells[0] + 1);
+            }
+        }
+    }
+    #endregion
+
+    #region errors and timers
+    public static sbyte* getSMCtext(int rc)
+    {
+        lock (engine)
+        {
+            if (!errorTexts.TryGetValue(rc, out nint text))
+            {
+                string s;
+                switch (rc)
+                {
+                    case SUCCESS: s = "Success"; break;
+                    case FUNC_TIMEOUT: s = "PCE function request timed out"; break;
+                    case WAIT_DATA_TIMEOUT: s = "Timed out waiting for PCE data"; break;
+                    case VAR_NOT_VALID: s = "PCE variable not valid"; break;
+                    case FUNC_UNKNOWN: s = "Unknown PCE function request"; break;
+                    case VAR_TYPE_INVALID: s = "Invalid PCE variable type"; break;
+                    case NOT_SUPPORTED: s = "Not supported by this PCE"; break;
+                    default: s = "PCE error " + rc; break;
+                }
+                errorTexts[rc] = text = Marshal.StringToHGlobalAnsi(s);
+            }
+            return (sbyte*)text;
+        }
+    }
+
+    // Timer block: long 0 the start timestamp, long 8 the stop timestamp, double 16 the elapsed seconds.
+    public static void ticTimer(void* timer) => *(long*)timer = Stopwatch.GetTimestamp();
+
+    public static void tocTimer(void* timer, int stop)
+    {
+        long now = Stopwatch.GetTimestamp();
+        if (stop != 0)
+            ((long*)timer)[1] = now;
+        ((double*)timer)[2] = (now - *(long*)timer) / (double)Stopwatch.Frequency;
+    }
+    #endregion
+}
+
+public static unsafe class PInvokeAccessor
+{
+    public static sbyte* getSMCtext(int rc) => Module1.getSMCtext(rc);
+}
