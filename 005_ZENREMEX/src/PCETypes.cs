@@ -109,6 +109,15 @@ namespace ZENREMEX
         All = IN_VAR | OUT_VAR,
     }
 
+    /// <summary>
+    /// Directions of a slave step's variable, as SlaveVar.Iomode holds them.
+    /// </summary>
+    public static class VarIO
+    {
+        public const PCESlaveDirection PCEStep_Input = PCESlaveDirection.IN_VAR;
+        public const PCESlaveDirection PCEStep_Output = PCESlaveDirection.OUT_VAR;
+    }
+
     public enum PCEXferSites
     {
         SINGLE_SITE = 1,

@@ -44,5 +44,20 @@ namespace CAPS_CMN.Settings
         /// </summary>
         [Description("PCE OB APS COM Port")] OBAPSL_PORT = 5,
 
+        /// <summary>
+        /// No input device.
+        /// </summary>
+        [Description("None")] None = -1,
+
+        /// <summary>
+        /// The CAN input of a bebionic hand.
+        /// </summary>
+        [Description("bebionic")] BEBIONIC = 8,
+
+        /// <summary>
+        /// The CAN input of a DEKA arm.
+        /// </summary>
+        [Description("DEKA")] DEKA = 9,
+
     }
 }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Drawing.Design;
-using PCE_HW_Interface;
 using CAPS_CMN.Utils;
 using Xstream.Core.Devices;
 
@@ -42,6 +41,8 @@ namespace CAPS_CMN.Settings
         OUTSLAVE = 10,
         [Description("Serial Messages")]
         OUTSERIALMSG = 12,
+        [Description("Myoelectric Velocity")]
+        MyoElectricVelocity = 13,
     }
 
     public enum OutDeviceSubtype

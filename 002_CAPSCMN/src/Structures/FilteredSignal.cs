@@ -66,10 +66,10 @@ namespace CAPS_CMN.Structures {
         // One count is 5/32767 V; a raw value 32767 above the offset maps to 5 V.
         double ratio = (double)volts / maxAdc;
         for (int c = 0; c != hpData.Cols; c++) {
-          for (int r = fOvrlap; r < hpData.Rows; r++) {
-            short temp = (short)hpDataFixPt[r, c];//Why short ? because the returned value is INT16 and we want to take the range from -maxAdc to +maxAdc from 0 to (maxAdc*2+1)
+          for (int row = fOvrlap; row < hpData.Rows; row++) {
+            short temp = (short)hpDataFixPt[row, c];//Why short ? because the returned value is INT16 and we want to take the range from -maxAdc to +maxAdc from 0 to (maxAdc*2+1)
             temp -= (short)maxAdc;
-            hpData[r, c] = temp * ratio;
+            hpData[row, c] = temp * ratio;
           }
         }
       } else {//floating point to the rescue

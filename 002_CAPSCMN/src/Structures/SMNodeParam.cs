@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using CAPS_CMN.Settings;
-using CAPS_CMN.Common;
 
 namespace CAPS_CMN.Structures
 {

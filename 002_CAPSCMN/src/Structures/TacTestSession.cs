@@ -155,7 +155,7 @@ namespace CAPS_CMN.Structures {
                     // Add a new trial for each target distance
                     for (int j = 0; j < config.MovementDistances.Count; j++) {
                         randomizable.Add(
-                            new TacTestTrial(this, config, log, motionCombination, (double)config.MovementDistances[j]));
+                            new TacTestTrial(this, config, log, motionCombination, config.MovementDistances[j]));
                     }
 
                     motionIndex++;

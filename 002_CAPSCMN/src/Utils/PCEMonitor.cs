@@ -9,7 +9,6 @@ using log4net;
 using log4net.Core;
 using log4net.Appender;
 
-using PCELib;
 
 using CAPS_CMN.Settings;
 using CAPS_CMN.SDKStage;
