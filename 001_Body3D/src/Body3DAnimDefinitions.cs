@@ -42,6 +42,7 @@ namespace Body3D
             Body3DAnimDefinitions anim_def = new Body3DAnimDefinitions();
             anim_def.m_movements.AddRange(Body3DMovementFactory.Movements);
             anim_def.m_morphs.AddRange(Body3DMorphFactory.Morphs);
+            Save(anim_def, path);
         }
 
         public List<OgreMovement> Movements { get { return m_movements; } }

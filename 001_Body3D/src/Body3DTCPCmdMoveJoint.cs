@@ -12,7 +12,7 @@ namespace Body3D
 
         public override int MessageLength
         {
-            get { return 10; }
+            get { return 8; }
         }
 
         public Body3DEngine BodyEngine

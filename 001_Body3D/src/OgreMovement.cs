@@ -75,7 +75,7 @@ namespace Body3D
 
             // Within 0.01 degree of the limit the joint counts as already there, which keeps float
             // error from causing tiny jitter moves.
-            if (Math.Abs(deg) < 0.01) return;
+            if (System.Math.Abs(deg) < 0.01) return;
 
             if (deg > 0)
             {

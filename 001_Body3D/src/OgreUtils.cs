@@ -42,8 +42,8 @@ namespace Body3D
         {
             // Clamping keeps off-screen points on the panel border. Example: x of -1 maps to 0, 0
             // to half the width, 1 to the full width; y is flipped so +1 is the top row, 0.
-            ogre_x = Math.Min(1.0f, Math.Max( -1.0f, ogre_x));
-            ogre_y = Math.Min(1.0f, Math.Max( -1.0f, ogre_y));
+            ogre_x = System.Math.Min(1.0f, System.Math.Max( -1.0f, ogre_x));
+            ogre_y = System.Math.Min(1.0f, System.Math.Max( -1.0f, ogre_y));
                                     
             ogre_x = ogre_x + 1;
             ogre_y = ogre_y - 1;
@@ -57,8 +57,8 @@ namespace Body3D
 
         public static bool ConvertToPanelPoints(float ogre_x, float ogre_y, double panel_width, double panel_height, out double out_x, out double out_y) 
         {
-            ogre_x = Math.Min(1.0f, Math.Max( -1.0f, ogre_x));
-            ogre_y = Math.Min(1.0f, Math.Max( -1.0f, ogre_y));
+            ogre_x = System.Math.Min(1.0f, System.Math.Max( -1.0f, ogre_x));
+            ogre_y = System.Math.Min(1.0f, System.Math.Max( -1.0f, ogre_y));
                                     
             ogre_x = ogre_x + 1;
             ogre_y = ogre_y - 1;

@@ -47,7 +47,12 @@ namespace CompleteControlSetup
 
             // Determine the ROOT_DIR based on the operating system.
             // NOTE: This assumes that the Control Room app is installed under %ProgramFiles(x86)% on 64 bit systems.
-            if ( Environment.Is64BitOperatingSystem )
+            if ( Properties.Settings.Default.ROOT_DIR != "" )
+            {
+                // A ROOT_DIR set in the settings (App.config) is taken relative to the program's folder.
+                ROOT_DIR = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Properties.Settings.Default.ROOT_DIR);
+            }
+            else if ( Environment.Is64BitOperatingSystem )
             {
                 // Paths below are appended to ROOT_DIR with no separator, so it must keep its
                 // trailing backslash.

@@ -3,7 +3,8 @@
 // here, in-process: a store of named variables (double, string, double and 16-bit matrices), step
 // controls, slave variable links, lock state, error texts, a shared-memory block holding the step
 // error, and timers. While started it steps on a background thread, so FRAME_CNT advances once a
-// frame (DAQ_FRINC / DAQ_SAMP seconds when both are set); a stopped engine doesn't step.
+// frame (DAQ_FRINC / DAQ_SAMP seconds when both are set), and the VR step's VR_FRAME_CNT with it,
+// the limb drawn where VR_POS_IN puts it (VR_POS_OUT); a stopped engine doesn't step.
 // It answers only from what it was given.
 using System;
 using System.Collections.Generic;
@@ -23,6 +24,9 @@ public static unsafe class Module1
     public const int FUNC_UNKNOWN = 127;
     public const int VAR_TYPE_INVALID = 128;
     public const int NOT_SUPPORTED = 129;
+    public const int DAQ_INVALID_FILE = 30;
+    const int ENOENT = 2;
+    const int STEP_CONFIGURE_INPUT_DEVICE = 1;
 
     // Variable types (PCEVarType) and function requests (PCEStepState) the engine understands.
     const short MAT_DBL = 1, MAT_BYTE = 2, DBL = 3, STR = 4;
@@ -61,10 +65,20 @@ public static unsafe class Module1
     static Thread stepper;
     static volatile bool running;
 
+    /// <summary>
+    /// The engine starts with the variables its environment file (PCEEnvironment.txt, beside the
+    /// program) defines: one a line, its name and type (DBL, STR or MAT_DBL), at 0, "" or 0x0.
+    /// </summary>
     static Module1()
     {
-        putDouble("PCE_RUNNING", 0);
-        putDouble("FRAME_CNT", 0);
+        string env = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PCEEnvironment.txt");
+        foreach (string line in System.IO.File.ReadAllLines(env))
+        {
+            string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 2 && !parts[0].StartsWith("#"))
+                getOrAdd(parts[0], parts[1] == "DBL" ? DBL : parts[1] == "STR" ? STR : MAT_DBL, 1).Cells =
+                    parts[1] == "DBL" ? new double[1] : new double[0];
+        }
     }
 
     // Shared memory: int 0 the PCE return code of the step in error, int 1 its native code,
@@ -133,7 +147,7 @@ public static unsafe class Module1
     static Var getOrAdd(string name, short type, int maxEl)
     {
         if (!vars.TryGetValue(name, out Var v))
-            vars[name] = v = new Var();
+            vars[name] = v = new Var { Rows = type == DBL ? 1 : 0, Cols = type == DBL ? 1 : 0 };
         v.Type = type;
         v.MaxEl = Math.Max(v.MaxEl, maxEl);
         return v;
@@ -372,6 +386,22 @@ public static unsafe class Module1
         }
     }
 
+    static int[] dims(string name)
+    {
+        return vars.TryGetValue(name, out Var v) && v.Type == MAT_DBL ? new[] { v.Rows, v.Cols } : new[] { 0, 0 };
+    }
+
+    static void shape(string name, int rows, int cols)
+    {
+        int[] d = dims(name);
+        if (d[0] == rows && d[1] == cols)
+            return;
+        Var v = getOrAdd(name, MAT_DBL, rows * cols);
+        v.Rows = rows;
+        v.Cols = cols;
+        v.Cells = new double[rows * cols];
+    }
+
     static double frameSeconds()
     {
         if (vars.TryGetValue("DAQ_FRINC", out Var inc) && vars.TryGetValue("DAQ_SAMP", out Var samp)
@@ -389,7 +419,39 @@ public static unsafe class Module1
                 Monitor.Wait(engine, TimeSpan.FromSeconds(frameSeconds()));
                 if (!running)
                     break;
-                putDouble("FRAME_CNT", vars["FRAME_CNT"].Cells[0] + 1);
+                // The input device step: a playback file that isn't there stops the engine.
+                if (vars.TryGetValue("DAQ_IN_FNAME", out Var input) && input.Type == STR && input.Text.Length > 0
+                    && !System.IO.File.Exists(input.Text))
+                {
+                    errorBlock[0] = DAQ_INVALID_FILE;
+                    errorBlock[1] = ENOENT;
+                    errorBlock[2] = STEP_CONFIGURE_INPUT_DEVICE;
+                    running = false;
+                    putDouble("PCE_RUNNING", 0);
+                    Monitor.PulseAll(engine);
+                    break;
+                }
+                // Each frame's outputs are shaped by the configuration: a column per DOF of
+                // DOF_ID_MAP, a row per channel of FILTER_CHAN, DAQ_FRAME samples; they hold what
+                // was set in them, else zeros.
+                int dofs = dims("DOF_ID_MAP")[1], chans = dims("FILTER_CHAN")[0];
+                shape("FDOF_ACT", 1, dofs);
+                shape("GSF_DOF_ACT", 1, dofs);
+                shape("CHAN_MAV", chans, 1);
+                shape("HP_DATA", vars.TryGetValue("DAQ_FRAME", out Var daqFrame) ? (int)daqFrame.Cells[0] : 0, chans);
+                double frame = vars["FRAME_CNT"].Cells[0] + 1;
+                putDouble("FRAME_CNT", frame);
+                // The VR step draws the frame: its counter follows the engine's, and the limb (its
+                // base and ghost images) stands where VR_POS_IN puts it.
+                putDouble("VR_FRAME_CNT", frame);
+                if (vars.TryGetValue("VR_POS_IN", out Var posIn) && posIn.Type == MAT_DBL)
+                {
+                    Var posOut = getOrAdd("VR_POS_OUT", MAT_DBL, posIn.Cells.Length);
+                    posOut.Rows = posIn.Rows;
+                    posOut.Cols = posIn.Cols;
+                    posOut.Cells = (double[])posIn.Cells.Clone();
+                }
+                Monitor.PulseAll(engine);
             }
         }
     }
@@ -412,6 +474,7 @@ public static unsafe class Module1
                     case FUNC_UNKNOWN: s = "Unknown PCE function request"; break;
                     case VAR_TYPE_INVALID: s = "Invalid PCE variable type"; break;
                     case NOT_SUPPORTED: s = "Not supported by this PCE"; break;
+                    case DAQ_INVALID_FILE: s = "Input file not found"; break;
                     default: s = "PCE error " + rc; break;
                 }
                 errorTexts[rc] = text = Marshal.StringToHGlobalAnsi(s);

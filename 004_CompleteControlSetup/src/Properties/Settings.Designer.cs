@@ -12,5 +12,13 @@ namespace CompleteControlSetup.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ROOT_DIR {
+            get {
+                return ((string)(this["ROOT_DIR"]));
+            }
+        }
     }
 }
