@@ -14,6 +14,7 @@ namespace Tests.CAPS_CMN
         public EngineTests()
         {
             Definitions.Load();
+            PCELib.SetRemoteMode(false);
         }
 
         static User NewUser()

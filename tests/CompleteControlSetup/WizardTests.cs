@@ -22,25 +22,9 @@ namespace Tests.CompleteControlSetup
 
         public void Dispose() => wizard.Dispose();
 
-        private static int Ip(string args)
-        {
-            Process ip = Process.Start(new ProcessStartInfo("ip", "link " + args) { UseShellExecute = false, RedirectStandardError = true });
-            ip.WaitForExit();
-            return ip.ExitCode;
-        }
+        private string Header => Machine.Get<Label>(wizard, "Header_lbl").Text;
 
-        private static void Communicator(bool present)
-        {
-            Ip("del RNDIS0");
-            if (present)
-                Assert.True(Ip("add RNDIS0 type veth peer name rndis1") == 0, "ip link add RNDIS0 needs root");
-        }
-
-        private static T Get<T>(object owner, string field) => (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-
-        private string Header => Get<Label>(wizard, "Header_lbl").Text;
-
-        private void Continue() => Get<Button>(wizard, "Continue_btn").PerformClick();
+        private void Continue() => Machine.Get<Button>(wizard, "Continue_btn").PerformClick();
 
         // The progress bar runs from 0 to 100 a tick at a time; the next tick acts on the state.
         private void RunProgressBar()
@@ -58,14 +42,14 @@ namespace Tests.CompleteControlSetup
             RunProgressBar();
             Assert.Equal("Select Network Type.", Header);
             Continue();
-            Assert.False(Get<Button>(wizard, "Continue_btn").Enabled);
+            Assert.False(Machine.Get<Button>(wizard, "Continue_btn").Enabled);
             RunProgressBar();
         }
 
         [Fact]
         public void WithTheCommunicatorTheWizardEndsAtTheDirectXPromptAndCloses()
         {
-            Communicator(true);
+            Machine.Communicator(true);
             try
             {
                 Search();
@@ -74,35 +58,35 @@ namespace Tests.CompleteControlSetup
                 Assert.Equal("Settings are being changed automatically.", Header);
                 RunProgressBar();
                 Assert.Equal("Great!", Header);
-                Assert.True(Get<Button>(wizard, "LearnMore_btn").Visible);
+                Assert.True(Machine.Get<Button>(wizard, "LearnMore_btn").Visible);
 
                 Continue();
-                DirectX_Install_Prompt prompt = Get<DirectX_Install_Prompt>(wizard, "directXInstallPrompt");
+                DirectX_Install_Prompt prompt = Machine.Get<DirectX_Install_Prompt>(wizard, "directXInstallPrompt");
                 Assert.Same(wizard, prompt.Parent);
-                Get<Button>(prompt, "No_btn").PerformClick();
+                Machine.Get<Button>(prompt, "No_btn").PerformClick();
                 Assert.True(wizard.IsDisposed);
             }
-            finally { Communicator(false); }
+            finally { Machine.Communicator(false); }
         }
 
         [Fact]
         public void WithoutTheCommunicatorDeviceManagerOpensAndBackReturnsToStepOne()
         {
-            Communicator(false);
+            Machine.Communicator(false);
             Search();
             Assert.Equal("Drivers did not automatically install.", Header);
-            Assert.True(Get<Button>(wizard, "Back_btn").Visible);
+            Assert.True(Machine.Get<Button>(wizard, "Back_btn").Visible);
 
-            Get<Button>(wizard, "Back_btn").PerformClick();
+            Machine.Get<Button>(wizard, "Back_btn").PerformClick();
             Assert.Equal("Let's get started.", Header);
-            Assert.Equal("Step 1 of 4", Get<Label>(wizard, "Progress_lbl").Text);
-            Assert.False(Get<Button>(wizard, "Back_btn").Visible);
+            Assert.Equal("Step 1 of 4", Machine.Get<Label>(wizard, "Progress_lbl").Text);
+            Assert.False(Machine.Get<Button>(wizard, "Back_btn").Visible);
         }
 
         [Fact]
         public void ManualInstallWithoutTheCommunicatorRestartsTheWizard()
         {
-            Communicator(false);
+            Machine.Communicator(false);
             Search();
             Continue();
             Assert.Equal("Browse for drivers manually.", Header);
@@ -117,20 +101,20 @@ namespace Tests.CompleteControlSetup
         [Fact]
         public void SettingsNotAppliedWhenTheCommunicatorIsGoneAndTheRetryApplies()
         {
-            Communicator(true);
+            Machine.Communicator(true);
             try
             {
                 Search();
-                Communicator(false);
+                Machine.Communicator(false);
                 Continue();
                 Assert.Equal("Settings not applied.", Header);
 
-                Communicator(true);
+                Machine.Communicator(true);
                 Continue();
                 RunProgressBar();
                 Assert.Equal("Great!", Header);
             }
-            finally { Communicator(false); }
+            finally { Machine.Communicator(false); }
         }
     }
 }

@@ -967,7 +967,7 @@ namespace CAPS_GUI
             // waits at most 250 ms. Only consecutive failures count. Four misses in a row, about 8
             // s at the 2000 ms interval, stop and dispose the timer and show the disconnect
             // window.
-            if (hardwarePing.Send("192.168.20.2", 250).Status != IPStatus.Success)
+            if (hardwarePing.Send(Properties.Settings.Default.DeviceAddress, 250).Status != IPStatus.Success)
             {
                 disconnectCount++;
                 // "> 3" means the fourth consecutive failure trips it. For example, failures at 2,
@@ -1313,7 +1313,7 @@ namespace CAPS_GUI
         private bool makeConnectionAttempts()
         {
             int attempts = 0;
-            const string ipAddress = "192.168.20.2";
+            string ipAddress = Properties.Settings.Default.DeviceAddress;
             bool firstSendSuccess = false;
             bool secondSendSuccess = false;
             bool thirdSendSuccess = false;
@@ -1374,9 +1374,9 @@ namespace CAPS_GUI
             string[] toReturn = new string[2];
             userProfile_lbl.Text = "Loading...";
 
-            if (File.Exists(@"\\192.168.20.2\CAPSv2\HARDWARE_ID\currentUser.txt"))
+            if (File.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\HARDWARE_ID\currentUser.txt"))
             {
-                StreamReader reader = new StreamReader(@"\\192.168.20.2\CAPSv2\HARDWARE_ID\currentUser.txt");
+                StreamReader reader = new StreamReader(Properties.Settings.Default.DeviceShare + @"\CAPSv2\HARDWARE_ID\currentUser.txt");
                 ini = reader.ReadLine();
                 reader.Close();
                 // Only the first line of currentUser.txt is read. It names the variables file, and
@@ -1388,151 +1388,151 @@ namespace CAPS_GUI
                 switch (ini)
                 {
                     case "PCEVars_143.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\TASKA\TASKA.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\TASKA\TASKA.usr";
                         userName = "TASKA";
                         break;
                     case "PCEVars_159.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\Vincent_2DOF_Evo2\Vincent_2DOF_Evo2.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\Vincent_2DOF_Evo2\Vincent_2DOF_Evo2.usr";
                         userName = "Vincent 2DOF Evolution 2";
                         break;
                     case "PCEVars_174.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\Steeper_3DOF_bebionic\Steeper_3DOF_bebionic.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\Steeper_3DOF_bebionic\Steeper_3DOF_bebionic.usr";
                         userName = "Zenmetra Evaluation";
                         break;
                     case "PCEVars_175.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\Steeper_2DOF_bebionic\Steeper_2DOF_bebionic.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\Steeper_2DOF_bebionic\Steeper_2DOF_bebionic.usr";
                         userName = "Steeper 2DOF bebionic";
                         break;
                     case "PCEVars_188.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\TB i-limb quantum digital\TB i-limb quantum digital.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\TB i-limb quantum digital\TB i-limb quantum digital.usr";
                         userName = "TB i-limb quantum digital";
                         break;
                     case "PCEVars_189.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\TB i-limb quantum\TB i-limb quantum.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\TB i-limb quantum\TB i-limb quantum.usr";
                         userName = "TB i-limb quantum";
                         break;
                     case "PCEVars_200.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\MC_U3Plus_TASKA\MC_U3Plus_TASKA.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\MC_U3Plus_TASKA\MC_U3Plus_TASKA.usr";
                         userName = "MC U3+ TASKA";
                         break;
                     case "PCEVars_201.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\MC_U3Plus_bebionic\MC_U3Plus_bebionic.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\MC_U3Plus_bebionic\MC_U3Plus_bebionic.usr";
                         userName = "MC U3+ bebionic";
                         break;
                     case "PCEVars_202.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\MC_3DOF_TR\MC_3DOF_TR.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\MC_3DOF_TR\MC_3DOF_TR.usr";
                         userName = "MC 3DOF TR";
                         break;
                     case "PCEVars_203.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\MC_Hybrid\MC_Hybrid.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\MC_Hybrid\MC_Hybrid.usr";
                         userName = "MC Hybrid";
                         break;
                     case "PCEVars_204.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\MC_Hybrid_2DOF\MC_Hybrid_2DOF.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\MC_Hybrid_2DOF\MC_Hybrid_2DOF.usr";
                         userName = "MC Hybrid 2DOF";
                         break;
                     case "PCEVars_205.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\MC_Hybrid_1DOF\MC_Hybrid_1DOF.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\MC_Hybrid_1DOF\MC_Hybrid_1DOF.usr";
                         userName = "MC Hybrid 1DOF";
                         break;
                     case "PCEVars_206.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\MC_U3_2DOF\MC_U3_2DOF.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\MC_U3_2DOF\MC_U3_2DOF.usr";
                         userName = "MC U3 2DOF";
                         break;
                     case "PCEVars_207.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\MC_U3_3DOF\MC_U3_3DOF.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\MC_U3_3DOF\MC_U3_3DOF.usr";
                         userName = "MC U3+ 3DOF";
                         break;
                     case "PCEVars_213.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\OB_Michelangelo\OB_Michelangelo.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\OB_Michelangelo\OB_Michelangelo.usr";
                         userName = "OB Michelangelo";
                         break;
                     case "PCEVars_214.PVD":
                     case "PCEVars_215.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\OB_2DOF_MyoRotronic\OB_2DOF_MyoRotronic.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\OB_2DOF_MyoRotronic\OB_2DOF_MyoRotronic.usr";
                         userName = "OB 2DOF MyoRotronic";
                         break;
                     case "PCEVars_216.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\OB_2DOF_Michelangelo\OB_2DOF_Michelangelo.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\OB_2DOF_Michelangelo\OB_2DOF_Michelangelo.usr";
                         userName = "OB 2DOF Michelangelo";
                         break;
                     case "PCEVars_217.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\OB_ErgoArm_Michelangelo\OB_ErgoArm_Michelangelo.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\OB_ErgoArm_Michelangelo\OB_ErgoArm_Michelangelo.usr";
                         userName = "OB AxonArm Michelangelo";
                         break;
                     case "PCEVars_218.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\OB_ErgoArm_LT\OB_ErgoArm_LT.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\OB_ErgoArm_LT\OB_ErgoArm_LT.usr";
                         userName = "OB ErgoArm";
                         break;
                     case "PCEVars_219.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\OB_DynamicArm\OB_DynamicArm.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\OB_DynamicArm\OB_DynamicArm.usr";
                         userName = "OB DynamicArm";
                         break;
                     case "PCEVars_221.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\OB_DynamicArm_TMR\OB_DynamicArm_TMR.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\OB_DynamicArm_TMR\OB_DynamicArm_TMR.usr";
                         userName = "OB DynamicArm TMR";
                         break;
                     case "PCEVars_222.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\USERS\OB_DemoB_6_Output\OB_DemoB_6_Output.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\USERS\OB_DemoB_6_Output\OB_DemoB_6_Output.usr";
                         userName = "OB Demo B 6-Output";
                         break;
                     case "PCEVars_223.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\OB_DemoA_7_Output\OB_DemoA_7_Output.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\OB_DemoA_7_Output\OB_DemoA_7_Output.usr";
                         userName = "OB Demo A 7-Output";
                         break;
                     case "PCEVars_237.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\DEKA_CAN\DEKA_CAN.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\DEKA_CAN\DEKA_CAN.usr";
                         userName = "DEKA Arm";
                         break;
                     case "PCEVars_238.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\DEKA_4DOF_TH\DEKA_4DOF_TH.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\DEKA_4DOF_TH\DEKA_4DOF_TH.usr";
                         userName = "DEKA 4DOF TH";
                         break;
                     case "PCEVars_239.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\DEKA_3DOF_TR\DEKA_3DOF_TR.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\DEKA_3DOF_TR\DEKA_3DOF_TR.usr";
                         userName = "DEKA 3DOF TR";
                         break;
                     case "PCEVars_249.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\Zenmetra_4Grips\Zenmetra_4Grips.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\Zenmetra_4Grips\Zenmetra_4Grips.usr";
                         userName = "Zenmetra 4 Grips";
                         break;
                     case "PCEVars_250.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\Zenmetra_4Grips_WR\Zenmetra_4Grips_WR.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\Zenmetra_4Grips_WR\Zenmetra_4Grips_WR.usr";
                         userName = "Zenmetra WR + 4 Grips";
                         break;
                     case "PCEVars_251.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\Zenmetra_3DOF_TR\Zenmetra_3DOF_TR.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\Zenmetra_3DOF_TR\Zenmetra_3DOF_TR.usr";
                         userName = "Zenmetra 3DOF TR";
                         break;
                     case "PCEVars_252.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\Zenmetra_4DOF_Standard\Zenmetra_4DOF_Standard.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\Zenmetra_4DOF_Standard\Zenmetra_4DOF_Standard.usr";
                         userName = "Zenmetra 4DOF Standard";
                         break;
                     case "PCEVars_253.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\Zenmetra_Hand_Only\Zenmetra_Hand_Only.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\Zenmetra_Hand_Only\Zenmetra_Hand_Only.usr";
                         userName = "Zenmetra 1DOF Standard";
                         break;
                     case "PCEVars_254.PVD":
-                        userPath = @"\\192.168.20.2\CAPSv2\Users\Zenmetra_2DOF_TR\Zenmetra_2DOF_TR.usr";
+                        userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\Zenmetra_2DOF_TR\Zenmetra_2DOF_TR.usr";
                         userName = "Zenmetra 2DOF Standard";
                         break;
                     case "PCEVars_255.PVD":
                         // The three folders are probed in a fixed order and the first existing one
                         // wins. A controller holding several of them therefore always gets
                         // BE_3DOF_Standard here.
-                        if (Directory.Exists(@"\\192.168.20.2\CAPSv2\Users\BE_3DOF_Standard\"))
+                        if (Directory.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_Standard\"))
                         {
-                            userPath = @"\\192.168.20.2\CAPSv2\Users\BE_3DOF_Standard\BE_3DOF_Standard.usr";
+                            userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_Standard\BE_3DOF_Standard.usr";
                             userName = "Zenmetra 3DOF Standard";
                         }
-                        else if (Directory.Exists(@"\\192.168.20.2\CAPSv2\Users\BE_3DOF_iLimb\"))
+                        else if (Directory.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_iLimb\"))
                         {
-                            userPath = @"\\192.168.20.2\CAPSv2\Users\BE_3DOF_iLimb\BE_3DOF_iLimb.usr";
+                            userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_iLimb\BE_3DOF_iLimb.usr";
                             userName = "Zenmetra 3DOF iLimb";
                         }
-                        else if (Directory.Exists(@"\\192.168.20.2\CAPSv2\Users\BE_2DOF_iLimb\"))
+                        else if (Directory.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_2DOF_iLimb\"))
                         {
-                            userPath = @"\\192.168.20.2\CAPSv2\Users\BE_2DOF_iLimb\BE_2DOF_iLimb.usr";
+                            userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_2DOF_iLimb\BE_2DOF_iLimb.usr";
                             userName = "Zenmetra 2DOF iLimb";
                         }
                         else
@@ -1555,19 +1555,19 @@ namespace CAPS_GUI
             {
                 // Without currentUser.txt, the same three-folder probe as the PCEVars_255 case
                 // applies, in the same order.
-                if (Directory.Exists(@"\\192.168.20.2\CAPSv2\Users\BE_3DOF_Standard\"))
+                if (Directory.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_Standard\"))
                 {
-                    userPath = @"\\192.168.20.2\CAPSv2\Users\BE_3DOF_Standard\BE_3DOF_Standard.usr";
+                    userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_Standard\BE_3DOF_Standard.usr";
                     userName = "Zenmetra 3DOF Standard";
                 }
-                else if (Directory.Exists(@"\\192.168.20.2\CAPSv2\Users\BE_3DOF_iLimb\"))
+                else if (Directory.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_iLimb\"))
                 {
-                    userPath = @"\\192.168.20.2\CAPSv2\Users\BE_3DOF_iLimb\BE_3DOF_iLimb.usr";
+                    userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_3DOF_iLimb\BE_3DOF_iLimb.usr";
                     userName = "Zenmetra 3DOF iLimb";
                 }
-                else if (Directory.Exists(@"\\192.168.20.2\CAPSv2\Users\BE_2DOF_iLimb\"))
+                else if (Directory.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_2DOF_iLimb\"))
                 {
-                    userPath = @"\\192.168.20.2\CAPSv2\Users\BE_2DOF_iLimb\BE_2DOF_iLimb.usr";
+                    userPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\Users\BE_2DOF_iLimb\BE_2DOF_iLimb.usr";
                     userName = "Zenmetra 2DOF iLimb";
                 }
                 else
@@ -1720,12 +1720,12 @@ namespace CAPS_GUI
         {
             try
             {
-                if (File.Exists(@"\\192.168.20.2\CAPSv2\CONFIG\DEKA Arm Settings.txt"))
+                if (File.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\CONFIG\DEKA Arm Settings.txt"))
                 {
                     // The file is read as three lines in a fixed order: configuration, mode
                     // select, then grip change method. A shorter file leaves the remaining fields
                     // null. This runs on the loadSettingsFile worker thread.
-                    StreamReader reader = new StreamReader(@"\\192.168.20.2\CAPSv2\CONFIG\DEKA Arm Settings.txt");
+                    StreamReader reader = new StreamReader(Properties.Settings.Default.DeviceShare + @"\CAPSv2\CONFIG\DEKA Arm Settings.txt");
                     dekaArmConfiguration = reader.ReadLine();
                     dekaArmModeSelectEnabled = reader.ReadLine();
                     dekaArmGripChangeMethod = reader.ReadLine();

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CAPS_CMN;
-using CAPS_CMN.Settings.User;
+using CAPS_CMN.Settings;
 using CAPS_CMN.Structures;
 using CAPS_CMN.Utils;
 

@@ -19,6 +19,7 @@ using WindowsInput;
 
 namespace CAPS_GUI.GUI.Forms
 {
+    using Resources = CAPS_GUI.Properties.Resources;
     /// <summary>
     /// Support form that collects contact and prosthesis details, a screen capture, copied device
     /// folders and computer details into one zip, then uploads it to Dropbox or opens it for manual
@@ -43,9 +44,9 @@ namespace CAPS_GUI.GUI.Forms
         /// <summary>
         /// Each of these shared folders must exist when sending, or copyFilesFromCCS throws.
         /// </summary>
-        const string hardwareID_SrcPath = @"\\192.168.20.2\CAPSv2\HARDWARE_ID\";
-        const string trainDAQ_SrcPath = @"\\192.168.20.2\CAPSv2\TRAINDAQ\";
-        const string outDevice_SrcPath = @"\\192.168.20.2\CAPSv2\OUTDEVICE\";
+        static readonly string hardwareID_SrcPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\HARDWARE_ID\";
+        static readonly string trainDAQ_SrcPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\TRAINDAQ\";
+        static readonly string outDevice_SrcPath = Properties.Settings.Default.DeviceShare + @"\CAPSv2\OUTDEVICE\";
 
         string clinicianAssistantPath;
         string zipFilePath;

@@ -14,6 +14,7 @@ using ZENREMEX;
 
 namespace CAPS_GUI.GUI.Panels
 {
+    using Resources = CAPS_GUI.Properties.Resources;
     /// <summary>
     /// Calibration screen. For most hands it keeps its own selection flags for the built-in
     /// movement grid; for others it hosts one device-specific calibration panel instead.

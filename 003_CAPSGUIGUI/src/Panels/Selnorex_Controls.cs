@@ -17,6 +17,7 @@ using CAPS_CMN.Structures;
 
 namespace CAPS_GUI.GUI.Panels
 {
+    using Resources = CAPS_GUI.Properties.Resources;
     public class Selnorex_Controls : UserControl
     {
         /// <summary>
@@ -482,7 +483,7 @@ namespace CAPS_GUI.GUI.Panels
             // form, and the chosen value comes back through rampDownDelayForm_OnSettingChanged.
             if (e.Button == MouseButtons.Right)
             {
-                Slider_Adjustment rampDownDelayForm = new Slider_Adjustment("Adjust output signal decay by moving slider.", "slower", "faster", "\\\\192.168.20.2\\CAPSv2\\CONFIG\\rampDownDelay.txt");
+                Slider_Adjustment rampDownDelayForm = new Slider_Adjustment("Adjust output signal decay by moving slider.", "slower", "faster", Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\rampDownDelay.txt");
                 rampDownDelayForm.OnSettingChanged += rampDownDelayForm_OnSettingChanged;
                 rampDownDelayForm.ShowDialog();
             }
@@ -1140,18 +1141,18 @@ namespace CAPS_GUI.GUI.Panels
                 ZENREMEX.PCELib.SetDouble("MANUAL_MOTOR_CNTL", 0);
 
                 //Save Settings
-                if (File.Exists("\\\\192.168.20.2\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt"))
+                if (File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt"))
                 {
-                    StreamWriter sw = new StreamWriter("\\\\192.168.20.2\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt");
+                    StreamWriter sw = new StreamWriter(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt");
 
                     tempValue = tempTrackBar.Value;
                     sw.WriteLine(tempValue.ToString());
                     sw.Close();
                 }
 
-                else if (File.Exists("\\\\192.168.20.2\\CAPSv2\\CONFIG\\lockSensitivity.txt"))
+                else if (File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\lockSensitivity.txt"))
                 {
-                    StreamWriter sw = new StreamWriter("\\\\192.168.20.2\\CAPSv2\\CONFIG\\lockSensitivity.txt");
+                    StreamWriter sw = new StreamWriter(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\lockSensitivity.txt");
 
                     tempValue = tempTrackBar.Value;
                     sw.WriteLine(tempValue.ToString());
@@ -1261,9 +1262,9 @@ namespace CAPS_GUI.GUI.Panels
                 setSpeed(wrist_FE_motorID, 0);
                 ZENREMEX.PCELib.SetDouble("MANUAL_MOTOR_CNTL", 0);
 
-                if (File.Exists("\\\\192.168.20.2\\CAPSv2\\CONFIG\\rampDownDelay.txt"))
+                if (File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\rampDownDelay.txt"))
                 {
-                    StreamWriter sw = new StreamWriter("\\\\192.168.20.2\\CAPSv2\\CONFIG\\rampDownDelay.txt");
+                    StreamWriter sw = new StreamWriter(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\rampDownDelay.txt");
 
                     sw.WriteLine(value.ToString());
                     sw.Close();
@@ -1485,9 +1486,9 @@ namespace CAPS_GUI.GUI.Panels
 
             try
             {
-                if (File.Exists("\\\\192.168.20.2\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt"))
+                if (File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt"))
                 {
-                    StreamReader sr = new StreamReader("\\\\192.168.20.2\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt");
+                    StreamReader sr = new StreamReader(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\USERS\\OB_ErgoArm_LT\\lockSensitivity.txt");
                     string lockSensitivityBuffer = sr.ReadLine();
 
                     // Only the exact strings "1" to "5" are accepted. Any other first line, or an
@@ -1513,9 +1514,9 @@ namespace CAPS_GUI.GUI.Panels
                     sr.Close();
                 }
 
-                else if (File.Exists("\\\\192.168.20.2\\CAPSv2\\CONFIG\\lockSensitivity.txt"))
+                else if (File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\lockSensitivity.txt"))
                 {
-                    StreamReader sr = new StreamReader("\\\\192.168.20.2\\CAPSv2\\CONFIG\\lockSensitivity.txt");
+                    StreamReader sr = new StreamReader(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\lockSensitivity.txt");
                     string lockSensitivityBuffer = sr.ReadLine();
 
                     switch (lockSensitivityBuffer)

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Timers;
 
 using WindowsInput;
-using CAPS_GUI.GUI.WinGUI;
 
 using Awesomium.Windows.Forms;
 

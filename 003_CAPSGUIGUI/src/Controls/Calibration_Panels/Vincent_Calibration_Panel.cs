@@ -922,20 +922,20 @@ public partial class Vincent_Calibration_Panel : UserControl
         this.Left = 17;
         this.Height = (int)(this.Width * 1.59);
 
-        activeForCalibration_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_10to6;
-        elbowExtend_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        elbowFlex_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        wristPronate_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        wristSupinate_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        handOpen_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        lateralGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        tapGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        mouseGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        cupholderGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        cylindricalGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        pinchGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        powerGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
-        indexGrip_lbl.Font = CAPS_GUI.GUI.GUI_Settings.font_12to8;
+        activeForCalibration_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_10to6;
+        elbowExtend_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        elbowFlex_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        wristPronate_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        wristSupinate_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        handOpen_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        lateralGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        tapGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        mouseGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        cupholderGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        cylindricalGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        pinchGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        powerGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
+        indexGrip_lbl.Font = CAPS_GUI.GUI.Controls.GUI_Settings.font_12to8;
     }
 
     /// <summary>

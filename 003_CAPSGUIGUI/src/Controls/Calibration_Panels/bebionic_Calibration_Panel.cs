@@ -639,7 +639,7 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
 
             // Grips are taken in the order of this list. Once the cap is reached, later used grips
             // are shown unchecked.
-            foreach (DOF dof in Settings.User.Current.DOFS)
+            foreach (DOF dof in CAPS_CMN.Settings.User.Current.DOFS)
             {
                 // Only Do the REST of the dofs (not hand grasps)
                 if (!dof.IsHandGrasp)

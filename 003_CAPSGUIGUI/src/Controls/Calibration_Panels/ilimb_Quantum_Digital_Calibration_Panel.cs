@@ -10,6 +10,7 @@ using Application = System.Windows.Forms.Application;
 
 namespace CAPS_GUI.GUI.Controls.Calibration_Panels
 {
+    using Resources = CAPS_GUI.Properties.Resources;
     public partial class ilimb_Quantum_Digital_Calibration_Panel : UserControl
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using PCE_Communication;
 using System.IO;
 using CAPS_GUI.GUI.Panels;
 using CAPS_GUI.GUI.Forms;
@@ -36,9 +35,9 @@ namespace CAPS_GUI.GUI.Controls.Clinician_Controls_Panels
         {
             try
             {
-                if (File.Exists(@"\\192.168.20.2\CAPSv2\CONFIG\i-limb quantum sensitivity.txt"))
+                if (File.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\CONFIG\i-limb quantum sensitivity.txt"))
                 {
-                    StreamReader sr = new StreamReader(@"\\192.168.20.2\CAPSv2\CONFIG\i-limb quantum sensitivity.txt");
+                    StreamReader sr = new StreamReader(Properties.Settings.Default.DeviceShare + @"\CAPSv2\CONFIG\i-limb quantum sensitivity.txt");
 
                     string value_str = sr.ReadLine();
 
@@ -122,9 +121,9 @@ namespace CAPS_GUI.GUI.Controls.Clinician_Controls_Panels
 
                 // Saving only overwrites an existing file. If the file is absent, nothing is
                 // written and the message below is shown.
-                if (File.Exists(@"\\192.168.20.2\CAPSv2\CONFIG\i-limb quantum sensitivity.txt"))
+                if (File.Exists(Properties.Settings.Default.DeviceShare + @"\CAPSv2\CONFIG\i-limb quantum sensitivity.txt"))
                 {
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(@"\\192.168.20.2\CAPSv2\CONFIG\i-limb quantum sensitivity.txt");
+                    System.IO.StreamWriter sw = new System.IO.StreamWriter(Properties.Settings.Default.DeviceShare + @"\CAPSv2\CONFIG\i-limb quantum sensitivity.txt");
 
                     // This stores the slider position, not the mapped value, so the load switch
                     // can read it back.

@@ -1,0 +1,38 @@
+// Stand-in for Awesomium.Windows.Forms.WebControl, the browser engine's WinForms control (not
+// served). No browser is built here and the pages named can't be reached, so it keeps the address
+// it is given (Source), shows it as a plain label (nothing for about:blank) and raises
+// LoadingFrameComplete each time a Source is set.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Awesomium.Core;
+
+namespace Awesomium.Windows.Forms
+{
+    public class WebControl : Control
+    {
+        private readonly Label page = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+        private Uri source;
+
+        public event FrameEventHandler LoadingFrameComplete;
+
+        /// <summary>The control is disposed with the container's components.</summary>
+        public WebControl(IContainer container)
+        {
+            container.Add(this);
+            Controls.Add(page);
+        }
+
+        public Uri Source
+        {
+            get { return source; }
+            set
+            {
+                source = value;
+                page.Text = value == null || value.Scheme == "about" ? "" : value + " (not reachable here)";
+                LoadingFrameComplete?.Invoke(this, new FrameEventArgs());
+            }
+        }
+    }
+}

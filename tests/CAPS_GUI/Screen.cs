@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using global::CAPS_GUI;
+
+namespace Tests.CAPS_GUI
+{
+    /// <summary>
+    /// CAPS_GUI's main window as the program starts it, but a request to close (which the program
+    /// answers by saving, or by killing itself) is only recorded.
+    /// </summary>
+    class Screen : SetupScreen
+    {
+        public bool CloseRequested;
+
+        /// <summary>
+        /// The texts of the windows the program showed, which the tests answer at once.
+        /// </summary>
+        public readonly List<string> Seen = new List<string>();
+
+        private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        /// <summary>
+        /// Points the program at the communicator's stand-in (this machine, and share/ beside the
+        /// tests, filled from stubs/Communicator with currentUser.txt holding the line given), and
+        /// starts the window.
+        /// </summary>
+        public static Screen Start(string currentUser)
+        {
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(SetupScreen).Assembly
+                .GetType("CAPS_GUI.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["DeviceAddress"] = "127.0.0.1";
+            settings["DeviceShare"] = "share";
+            string share = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "share");
+            if (Directory.Exists(share))
+                Directory.Delete(share, true);
+            string stub = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/Communicator"));
+            foreach (string file in Directory.GetFiles(stub, "*", SearchOption.AllDirectories))
+            {
+                string copy = share + file.Substring(stub.Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            File.WriteAllText(share + "/CAPSv2/HARDWARE_ID/currentUser.txt", currentUser + "\r\n");
+            // As in a new process: the window's static flags start false.
+            foreach (FieldInfo flag in typeof(SetupScreen).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(bool)))
+                flag.SetValue(null, false);
+            // As on the program's main thread: the window's workers report back to this thread.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Screen screen = new Screen();
+            screen.Show();
+            return screen;
+        }
+
+        private Screen()
+        {
+            answer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != this).ToArray())
+                {
+                    Seen.AddRange(form.Controls.OfType<Label>().Select(l => l.Text));
+                    form.Close();
+                }
+            };
+            answer.Start();
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            CloseRequested = true;
+            e.Cancel = true;
+        }
+
+        /// <summary>
+        /// Runs the window's events until done() holds or 30 s pass.
+        /// </summary>
+        public void Until(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 30000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// As when the process ends: the window's handlers leave the static events of the
+        /// program and its library.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                answer.Dispose();
+                IEnumerable<FieldInfo> events = new[] { typeof(SetupScreen).Assembly, typeof(global::CAPS_CMN.Utils.PCEMonitor).Assembly }
+                    .SelectMany(a => a.GetTypes()).SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                    .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsInitOnly && !f.FieldType.ContainsGenericParameters);
+                foreach (FieldInfo field in events)
+                {
+                    Delegate handlers = (Delegate)field.GetValue(null);
+                    if (handlers != null)
+                        field.SetValue(null, handlers.GetInvocationList().Where(h => !(h.Target is Control)).Aggregate((Delegate)null, Delegate.Combine));
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Diagnostics;
+using System.Reflection;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The machine the programs run on: the communicator's stand-in network interface, and the
+    /// programs' private fields the tests read.
+    /// </summary>
+    static class Machine
+    {
+        private static int Ip(string args)
+        {
+            Process ip = Process.Start(new ProcessStartInfo("ip", "link " + args) { UseShellExecute = false, RedirectStandardError = true });
+            ip.WaitForExit();
+            return ip.ExitCode;
+        }
+
+        /// <summary>
+        /// Plugs the communicator in (the RNDIS0 interface) or out; needs root.
+        /// </summary>
+        public static void Communicator(bool present)
+        {
+            Ip("del RNDIS0");
+            if (present)
+                Assert.True(Ip("add RNDIS0 type veth peer name rndis1") == 0, "ip link add RNDIS0 needs root");
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            System.Type type = owner.GetType();
+            while (type.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                type = type.BaseType;
+            return (T)type.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+    }
+}
