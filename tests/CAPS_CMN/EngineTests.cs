@@ -17,6 +17,20 @@ namespace Tests.CAPS_CMN
             PCELib.SetRemoteMode(false);
         }
 
+        /// <summary>
+        /// Runs a trial as the program does: on the UI thread, which it keeps awake.
+        /// </summary>
+        static void Run(TestTrial trial)
+        {
+            using (Gui gui = new Gui())
+            {
+                trial.ThreadAwake += (s, e) => System.Windows.Forms.Application.DoEvents();
+                trial.setup();
+                trial.start();
+                trial.teardown();
+            }
+        }
+
         static User NewUser()
         {
             OutDevice device = new OutDevice("Test hand");
@@ -71,12 +85,14 @@ namespace Tests.CAPS_CMN
             PCEMonitor.MonitorStopped += onStopped;
             try
             {
-                PCEMonitor.StartMonitor();
-                for (int i = 0; i < 100 && frames < 3; i++)
-                    System.Threading.Thread.Sleep(100);
-                Assert.True(frames >= 3);
-                Assert.True(PCEMonitor.Capturing);
-                PCEMonitor.StopMonitor();
+                using (Gui gui = new Gui())
+                {
+                    PCEMonitor.StartMonitor();
+                    gui.Until(() => frames >= 3);
+                    Assert.True(frames >= 3);
+                    Assert.True(PCEMonitor.Capturing);
+                    PCEMonitor.StopMonitor();
+                }
             }
             finally
             {
@@ -149,13 +165,7 @@ namespace Tests.CAPS_CMN
             };
             PCEMonitor.NewFrameAcquired += vr;
             TestTrial trial = session.next();
-            System.Threading.Tasks.Task run = System.Threading.Tasks.Task.Run(() =>
-            {
-                trial.setup();
-                trial.start();
-                trial.teardown();
-            });
-            Dialogs.CloseUntil(() => run.IsCompleted);
+            Run(trial);
             PCEMonitor.NewFrameAcquired -= vr;
             Assert.Equal(TestTrial.RESULT_SUCCESS, trial.Result);
             Assert.False(session.hasNext());
@@ -178,13 +188,7 @@ namespace Tests.CAPS_CMN
             TacTestSession session = new TacTestSession(config, new TestDataLog(path, ','));
             session.setup(new System.Collections.ArrayList { user.FindDOF(5).Clas2 });
             TestTrial trial = session.next();
-            System.Threading.Tasks.Task run = System.Threading.Tasks.Task.Run(() =>
-            {
-                trial.setup();
-                trial.start();
-                trial.teardown();
-            });
-            Dialogs.CloseUntil(() => run.IsCompleted);
+            Run(trial);
             session.teardown();
 
             Assert.Equal(TestTrial.RESULT_TIMEOUT, trial.Result);
@@ -207,8 +211,11 @@ namespace Tests.CAPS_CMN
             PCEMonitor.MonitorStopped += onStopped;
             try
             {
-                PCEMonitor.StartMonitor();
-                Dialogs.CloseUntil(() => stopped);
+                using (Gui gui = new Gui())
+                {
+                    PCEMonitor.StartMonitor();
+                    gui.Until(() => stopped);
+                }
             }
             finally
             {

@@ -19,12 +19,12 @@ namespace Tests.CAPS_GUI
     {
         public bool CloseRequested;
 
+        private Gui gui;
+
         /// <summary>
         /// The texts of the windows the program showed, which the tests answer at once.
         /// </summary>
-        public readonly List<string> Seen = new List<string>();
-
-        private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
+        public List<string> Seen => gui.Seen;
 
         /// <summary>
         /// Points the program at the communicator's stand-in (this machine, and share/ beside the
@@ -51,24 +51,12 @@ namespace Tests.CAPS_GUI
             // As in a new process: the window's static flags start false.
             foreach (FieldInfo flag in typeof(SetupScreen).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(bool)))
                 flag.SetValue(null, false);
-            // As on the program's main thread: the window's workers report back to this thread.
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Gui gui = new Gui();
             Screen screen = new Screen();
+            gui.Main = screen;
+            screen.gui = gui;
             screen.Show();
             return screen;
-        }
-
-        private Screen()
-        {
-            answer.Tick += delegate
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != this).ToArray())
-                {
-                    Seen.AddRange(form.Controls.OfType<Label>().Select(l => l.Text));
-                    form.Close();
-                }
-            };
-            answer.Start();
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -77,18 +65,7 @@ namespace Tests.CAPS_GUI
             e.Cancel = true;
         }
 
-        /// <summary>
-        /// Runs the window's events until done() holds or 30 s pass.
-        /// </summary>
-        public void Until(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 30000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
+        public void Until(Func<bool> done) => gui.Until(done);
 
         /// <summary>
         /// As when the process ends: the window's handlers leave the static events of the
@@ -98,7 +75,7 @@ namespace Tests.CAPS_GUI
         {
             if (disposing)
             {
-                answer.Dispose();
+                gui.Dispose();
                 IEnumerable<FieldInfo> events = new[] { typeof(SetupScreen).Assembly, typeof(global::CAPS_CMN.Utils.PCEMonitor).Assembly }
                     .SelectMany(a => a.GetTypes()).SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                     .Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType) && !f.IsInitOnly && !f.FieldType.ContainsGenericParameters);

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CAPS_CMN.Utils;
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs the code under test as the program runs it: on a UI thread that its workers report
+    /// back to, the windows it shows to the user (other than Main) answered at once, their texts
+    /// kept in Seen.
+    /// </summary>
+    sealed class Gui : IDisposable
+    {
+        public readonly List<string> Seen = new List<string>();
+        public Form Main;
+        private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public Gui()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            answer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToArray())
+                {
+                    Seen.AddRange(form.Controls.OfType<Label>().Select(l => l.Text));
+                    form.BeginInvoke(new Action(form.Close));
+                }
+            };
+            answer.Start();
+        }
+
+        /// <summary>
+        /// Runs the UI thread's events until done() holds or 30 s pass.
+        /// </summary>
+        public void Until(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 30000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// The UI thread runs on until PCE monitoring's worker has reported its end to it, as in
+        /// the program, whose UI thread runs on.
+        /// </summary>
+        public void Dispose()
+        {
+            object monitor = typeof(PCEMonitor).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            BackgroundWorker worker = (BackgroundWorker)typeof(PCEMonitor).GetField("bgWorker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(monitor);
+            Until(() => !worker.IsBusy);
+            answer.Dispose();
+        }
+    }
+}
