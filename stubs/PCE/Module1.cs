@@ -4,7 +4,9 @@
 // controls, slave variable links, lock state, error texts, a shared-memory block holding the step
 // error, and timers. While started it steps on a background thread, so FRAME_CNT advances once a
 // frame (DAQ_FRINC / DAQ_SAMP seconds when both are set), and the VR step's VR_FRAME_CNT with it,
-// the limb drawn where VR_POS_IN puts it (VR_POS_OUT); a stopped engine doesn't step.
+// the limb drawn where VR_POS_IN puts it (VR_POS_OUT); a stopped engine doesn't step. What the
+// engine's steps compute from the user's signals (decoded movements, signals) comes each frame from
+// the frames file named by the environment variable PCE_FRAMES_FILE, or from what was set.
 // It answers only from what it was given.
 using System;
 using System.Collections.Generic;
@@ -369,6 +371,7 @@ public static unsafe class Module1
                     if (!running)
                     {
                         running = true;
+                        readFrames();
                         putDouble("PCE_RUNNING", 1);
                         stepper = new Thread(step) { IsBackground = true, Name = "PCE stepper" };
                         stepper.Start();
@@ -410,6 +413,60 @@ public static unsafe class Module1
         return 0.05;
     }
 
+    // The frames file (PCE_FRAMES_FILE): the values the engine's steps give each frame. A frame
+    // is a block of lines, blocks are parted by blank lines, '#' starts a comment; a line is a
+    // variable's name and its cells, column-major: as many as its shape holds, else a row.
+    // At the end the frames start over.
+    static List<string[]> frames;
+    static int frameIdx;
+
+    static void readFrames()
+    {
+        string path = Environment.GetEnvironmentVariable("PCE_FRAMES_FILE");
+        frames = new List<string[]>();
+        frameIdx = 0;
+        if (string.IsNullOrEmpty(path))
+            return;
+        List<string> block = new List<string>();
+        foreach (string raw in System.IO.File.ReadAllLines(path).Concat(new[] { "" }))
+        {
+            string line = raw.Split('#')[0].Trim();
+            if (line.Length > 0)
+                block.Add(line);
+            else if (block.Count > 0)
+            {
+                frames.Add(block.ToArray());
+                block.Clear();
+            }
+        }
+    }
+
+    static void applyFrame()
+    {
+        if (frames.Count == 0)
+            return;
+        foreach (string line in frames[frameIdx])
+        {
+            string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            double[] cells = parts.Skip(1).Select(c => double.Parse(c, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            vars.TryGetValue(parts[0], out Var v);
+            if (v != null && v.Type == DBL && cells.Length == 1)
+                v.Cells = cells;
+            else
+            {
+                bool sameShape = v != null && v.Type == MAT_DBL && v.Rows * v.Cols == cells.Length;
+                v = getOrAdd(parts[0], MAT_DBL, cells.Length);
+                if (!sameShape)
+                {
+                    v.Rows = 1;
+                    v.Cols = cells.Length;
+                }
+                v.Cells = cells;
+            }
+        }
+        frameIdx = (frameIdx + 1) % frames.Count;
+    }
+
     static void step()
     {
         lock (engine)
@@ -439,6 +496,7 @@ public static unsafe class Module1
                 shape("GSF_DOF_ACT", 1, dofs);
                 shape("CHAN_MAV", chans, 1);
                 shape("HP_DATA", vars.TryGetValue("DAQ_FRAME", out Var daqFrame) ? (int)daqFrame.Cells[0] : 0, chans);
+                applyFrame();
                 double frame = vars["FRAME_CNT"].Cells[0] + 1;
                 putDouble("FRAME_CNT", frame);
                 // The VR step draws the frame: its counter follows the engine's, and the limb (its

@@ -96,6 +96,29 @@ namespace Tests.ZENREMEX
         }
 
         [Fact]
+        public void FramesFileGivesEachFrameItsValuesInTurn()
+        {
+            string frames = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(frames, "T_FRAME_ACT 0 25\n\nT_FRAME_ACT -40 0 # the second frame\n");
+            System.Environment.SetEnvironmentVariable("PCE_FRAMES_FILE", frames);
+            try
+            {
+                PCELib.SetDouble("FRAME_CNT", 0);
+                PCELib.Start();
+                PCELib.WaitVarValue("FRAME_CNT", 1, out double frame, 5);
+                PCELib.Stop();
+                PCELib.GetDouble("FRAME_CNT", out frame);
+                PCELib.GetMatrix("T_FRAME_ACT", out Matrix act);
+                // Frames 1, 3, ... take the first block, frames 2, 4, ... the second.
+                Assert.Equal(frame % 2 == 1 ? new double[] { 0, 25 } : new double[] { -40, 0 }, act.ToArray());
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("PCE_FRAMES_FILE", null);
+            }
+        }
+
+        [Fact]
         public void StepControlsAndSlaveVariablesAreListed()
         {
             PCELib.SetStepControl(PCEStepID.TELL__DEVICE_TRAINER, PCEStepControl.RTStep_ON, PCESlaveRunMode.PCESlaveRunMode_Normal, "");
