@@ -12,19 +12,20 @@ namespace Tests
     {
         private static int Ip(string args)
         {
-            Process ip = Process.Start(new ProcessStartInfo("ip", "link " + args) { UseShellExecute = false, RedirectStandardError = true });
+            bool root = System.Environment.UserName == "root";
+            Process ip = Process.Start(new ProcessStartInfo(root ? "ip" : "sudo", (root ? "" : "-n ip ") + "link " + args) { UseShellExecute = false, RedirectStandardError = true });
             ip.WaitForExit();
             return ip.ExitCode;
         }
 
         /// <summary>
-        /// Plugs the communicator in (the RNDIS0 interface) or out; needs root.
+        /// Plugs the communicator in (the RNDIS0 interface) or out; needs root (or sudo).
         /// </summary>
         public static void Communicator(bool present)
         {
             Ip("del RNDIS0");
             if (present)
-                Assert.True(Ip("add RNDIS0 type veth peer name rndis1") == 0, "ip link add RNDIS0 needs root");
+                Assert.True(Ip("add RNDIS0 type veth peer name rndis1") == 0, "ip link add RNDIS0 needs root or sudo");
         }
 
         public static T Get<T>(object owner, string field)
