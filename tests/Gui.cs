@@ -19,6 +19,11 @@ namespace Tests
     {
         public readonly List<string> Seen = new List<string>();
         public Form Main;
+        /// <summary>
+        /// Windows of these types are watched, not answered: they run on, their texts kept in
+        /// Seen as they change.
+        /// </summary>
+        public readonly List<Type> Watched = new List<Type>();
         private readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
 
         public Gui()
@@ -28,8 +33,10 @@ namespace Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToArray())
                 {
-                    Seen.AddRange(form.Controls.OfType<Label>().Select(l => l.Text));
-                    form.BeginInvoke(new Action(form.Close));
+                    bool watched = Watched.Contains(form.GetType());
+                    Seen.AddRange(form.Controls.OfType<Label>().Select(l => l.Text).Where(t => !watched || Seen.LastOrDefault() != t).ToArray());
+                    if (!watched)
+                        form.BeginInvoke(new Action(form.Close));
                 }
             };
             answer.Start();

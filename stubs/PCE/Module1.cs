@@ -33,7 +33,7 @@ public static unsafe class Module1
     // Variable types (PCEVarType) and function requests (PCEStepState) the engine understands.
     const short MAT_DBL = 1, MAT_BYTE = 2, DBL = 3, STR = 4;
     const int STEP_SLAVE_CONFIGURE = 1, STEP_SLAVE_SETVALUES = 2, STEP_SLAVE_START = 3, STEP_SLAVE_STOP = 4,
-        STEP_STOP_DEVICE_TRAINING = 13, STEP_TERMINATE = 7;
+        STEP_START_DEVICE_TRAINING = 12, STEP_STOP_DEVICE_TRAINING = 13, STEP_TERMINATE = 7;
     const short STEP_CNTL_RESET = 2;
     const short DIR_IN = 1, DIR_OUT = 2;
 
@@ -377,8 +377,17 @@ public static unsafe class Module1
                         stepper.Start();
                     }
                     return SUCCESS;
+                case STEP_START_DEVICE_TRAINING:
+                    int rc = startDeviceTraining();
+                    if (rc != SUCCESS)
+                        return rc;
+                    goto case STEP_SLAVE_START;
+                case STEP_STOP_DEVICE_TRAINING:
                 case STEP_SLAVE_STOP:
                 case STEP_TERMINATE:
+                    // A stopped engine trains no more: device training ends, not running.
+                    trainOrder = null;
+                    putDouble("DVTRAIN_STATUS", 0);
                     running = false;
                     putDouble("PCE_RUNNING", 0);
                     Monitor.PulseAll(engine);
@@ -473,8 +482,12 @@ public static unsafe class Module1
         {
             while (running)
             {
-                Monitor.Wait(engine, TimeSpan.FromSeconds(frameSeconds()));
-                if (!running)
+                // A frame lasts its time: writes that wake the engine meanwhile don't shorten it.
+                DateTime next = DateTime.UtcNow.AddSeconds(frameSeconds());
+                for (TimeSpan left = next - DateTime.UtcNow; running && left > TimeSpan.Zero; left = next - DateTime.UtcNow)
+                    Monitor.Wait(engine, left);
+                // A stop and a start while this thread waited left a newer stepper to run on.
+                if (!running || stepper != Thread.CurrentThread)
                     break;
                 // The input device step: a playback file that isn't there stops the engine.
                 if (vars.TryGetValue("DAQ_IN_FNAME", out Var input) && input.Type == STR && input.Text.Length > 0
@@ -496,7 +509,9 @@ public static unsafe class Module1
                 shape("GSF_DOF_ACT", 1, dofs);
                 shape("CHAN_MAV", chans, 1);
                 shape("HP_DATA", vars.TryGetValue("DAQ_FRAME", out Var daqFrame) ? (int)daqFrame.Cells[0] : 0, chans);
+                shapeFeatures();
                 applyFrame();
+                trainFrame();
                 double frame = vars["FRAME_CNT"].Cells[0] + 1;
                 putDouble("FRAME_CNT", frame);
                 // The VR step draws the frame: its counter follows the engine's, and the limb (its
@@ -512,6 +527,166 @@ public static unsafe class Module1
                 Monitor.PulseAll(engine);
             }
         }
+    }
+    #endregion
+
+    #region features
+    // The feature step's output, FEAT_DATA: a row of 10 features for each channel of the first
+    // classifier (a 1 in CLASFR_CHAN's first column), one channel after the other.
+    static void shapeFeatures()
+    {
+        int chans = vars.TryGetValue("CLASFR_CHAN", out Var clasfr) && clasfr.Type == MAT_DBL && clasfr.Cols > 0
+            ? clasfr.Cells.Take(clasfr.Rows).Count(c => c == 1) : 0;
+        shape("FEAT_DATA", 1, 10 * chans);
+    }
+    #endregion
+
+    #region device training
+    // Device training: the engine runs and collects each class of the schedule it was given
+    // (CLASFR_CLAS<TRAIN_CLASFR_NUM>; first the classes that no DOF of DOF_CLASS_ID_MAP moves,
+    // the rest): DVTRAIN_STATUS 1 (ready), then for each class 2 (move to the start,
+    // DVTRAIN_CAPT_DELAY seconds) and 3 (collect, DVTRAIN_CAPT_DURATION seconds), the class in
+    // DVTRAIN_COLLECT_CLASS; 6 (back to the start) and 4 (training), the delay each: the model from
+    // the CHAN_MAV of the classifier's channels (CLASFR_CHAN) in the frames collected; then 5
+    // (complete), the engine running on only with DVTRAIN_AUTOSTART set.
+    static double[] trainOrder;
+    static int trainIdx, trainLeft, trainNum;
+    static int[] trainChans;
+    static List<double[]> trainData;
+    static List<double> trainClass;
+
+    static double dbl(string name) => vars.TryGetValue(name, out Var v) && v.Type == DBL ? v.Cells[0] : 0;
+
+    static void putMatrix(string name, int rows, int cols, double[] cells)
+    {
+        Var v = getOrAdd(name, MAT_DBL, cells.Length);
+        v.Rows = rows;
+        v.Cols = cols;
+        v.Cells = cells;
+    }
+
+    static int startDeviceTraining()
+    {
+        trainNum = (int)dbl("TRAIN_CLASFR_NUM");
+        if (!vars.TryGetValue("CLASFR_CLAS" + trainNum, out Var clas) || clas.Cells.Length == 0
+            || !vars.TryGetValue("CLASFR_CHAN", out Var chan) || chan.Cols < trainNum || trainNum < 1)
+            return VAR_NOT_VALID;
+        double[] moved = vars.TryGetValue("DOF_CLASS_ID_MAP", out Var map) ? map.Cells : new double[0];
+        trainOrder = clas.Cells.OrderBy(c => moved.Contains(c)).ToArray();
+        trainChans = Enumerable.Range(0, chan.Rows).Where(r => chan.Cells[(trainNum - 1) * chan.Rows + r] != 0).ToArray();
+        trainData = new List<double[]>();
+        trainClass = new List<double>();
+        trainIdx = -1;
+        trainLeft = 1;
+        putDouble("DVTRAIN_STATUS", 1);
+        return SUCCESS;
+    }
+
+    static int frameCount(string seconds) => (int)Math.Ceiling(dbl(seconds) / frameSeconds());
+
+    // One frame of device training: collects the frame, and at the end of a phase starts the next.
+    static void trainFrame()
+    {
+        if (trainOrder == null)
+            return;
+        int status = (int)dbl("DVTRAIN_STATUS");
+        if (status == 3)
+        {
+            double[] mav = vars["CHAN_MAV"].Cells;
+            trainData.Add(trainChans.Select(c => c < mav.Length ? mav[c] : 0).ToArray());
+            trainClass.Add(trainOrder[trainIdx]);
+        }
+        if (--trainLeft > 0)
+            return;
+        if (status == 1 || status == 3)
+        {
+            trainLeft = frameCount("DVTRAIN_CAPT_DELAY");
+            if (++trainIdx < trainOrder.Length)
+            {
+                putDouble("DVTRAIN_COLLECT_CLASS", trainOrder[trainIdx]);
+                putDouble("DVTRAIN_STATUS", 2);
+            }
+            else
+                putDouble("DVTRAIN_STATUS", 6);
+        }
+        else if (status == 2)
+        {
+            trainLeft = frameCount("DVTRAIN_CAPT_DURATION");
+            putDouble("DVTRAIN_STATUS", 3);
+        }
+        else if (status == 6)
+        {
+            trainLeft = frameCount("DVTRAIN_CAPT_DELAY");
+            putDouble("DVTRAIN_STATUS", 4);
+        }
+        else
+        {
+            trainModel();
+            trainOrder = null;
+            putDouble("DVTRAIN_STATUS", 5);
+            if (dbl("DVTRAIN_AUTOSTART") == 0)
+            {
+                running = false;
+                putDouble("PCE_RUNNING", 0);
+            }
+        }
+    }
+
+    // The model of classifier n, its classes in CLASFR_CLASn's order: the class means of the
+    // features (FEAT_MEANSn, CLAS_CHAN_MAVn, f x k; CLAS_NORM_FACTORn their mean level), the
+    // pooled within-class covariance (ADJRn) and the linear discriminant on its variances
+    // (ULDA_Gn the whitening, WGn = means / variance, CGn = -mean' means / 2 variance). The
+    // collected frames, whitened, with their classes (REDUC_FEAT, REDUC_CLASS), and how the
+    // discriminant classes them (TEST_CONFUSION_MTRX, k x k, rows the class collected).
+    static void trainModel()
+    {
+        string n = trainNum.ToString();
+        double[] classes = vars["CLASFR_CLAS" + n].Cells;
+        int k = classes.Length, f = trainChans.Length, count = trainData.Count;
+        int[] of = trainClass.Select(c => Array.IndexOf(classes, c)).ToArray();
+        double[] means = new double[f * k], cov = new double[f * f], norm = new double[k];
+        for (int j = 0; j < k; j++)
+        {
+            double[][] rows = trainData.Where((x, i) => of[i] == j).ToArray();
+            for (int a = 0; a < f && rows.Length > 0; a++)
+                means[j * f + a] = rows.Average(x => x[a]);
+            norm[j] = f > 0 ? Enumerable.Range(0, f).Average(a => means[j * f + a]) : 0;
+        }
+        for (int i = 0; i < count; i++)
+            for (int a = 0; a < f; a++)
+                for (int b = 0; b < f; b++)
+                    cov[b * f + a] += (trainData[i][a] - means[of[i] * f + a]) * (trainData[i][b] - means[of[i] * f + b]) / Math.Max(1, count - k);
+        // Each variance shrunk a little towards the feature's whole variance, so that classes
+        // collected without noise still part.
+        double[] variance = Enumerable.Range(0, f).Select(a => 0.99 * cov[a * f + a]
+            + 0.01 * (count > 0 ? trainData.Average(x => x[a] * x[a]) - Math.Pow(trainData.Average(x => x[a]), 2) : 0) + 1e-12).ToArray();
+        double[] w = new double[f * k], cg = new double[k], g = new double[f * f];
+        for (int j = 0; j < k; j++)
+            for (int a = 0; a < f; a++)
+            {
+                w[j * f + a] = means[j * f + a] / variance[a];
+                cg[j] -= means[j * f + a] * w[j * f + a] / 2;
+            }
+        for (int a = 0; a < f; a++)
+            g[a * f + a] = 1 / Math.Sqrt(variance[a]);
+        double[] confusion = new double[k * k], reduced = new double[count * f];
+        for (int i = 0; i < count; i++)
+        {
+            int best = Enumerable.Range(0, k).OrderByDescending(j => cg[j] + Enumerable.Range(0, f).Sum(a => trainData[i][a] * w[j * f + a])).First();
+            confusion[best * k + of[i]]++;
+            for (int a = 0; a < f; a++)
+                reduced[a * count + i] = trainData[i][a] * g[a * f + a];
+        }
+        putMatrix("FEAT_MEANS" + n, f, k, means);
+        putMatrix("CLAS_CHAN_MAV" + n, f, k, (double[])means.Clone());
+        putMatrix("CLAS_NORM_FACTOR" + n, 1, k, norm);
+        putMatrix("ADJR" + n, f, f, cov);
+        putMatrix("ULDA_G" + n, f, f, g);
+        putMatrix("WG" + n, f, k, w);
+        putMatrix("CG" + n, 1, k, cg);
+        putMatrix("REDUC_FEAT", count, f, reduced);
+        putMatrix("REDUC_CLASS", count, 1, trainClass.ToArray());
+        putMatrix("TEST_CONFUSION_MTRX", k, k, confusion);
     }
     #endregion
 

@@ -28,7 +28,8 @@ namespace Tests.CAPS_GUI
 
         /// <summary>
         /// Points the program at the communicator's stand-in (this machine, and share/ beside the
-        /// tests, filled from stubs/Communicator with currentUser.txt holding the line given), and
+        /// tests, filled from stubs/Communicator with currentUser.txt holding the line given) and
+        /// its online check at this machine, and
         /// starts the window.
         /// </summary>
         public static Screen Start(string currentUser)
@@ -37,6 +38,7 @@ namespace Tests.CAPS_GUI
                 .GetType("CAPS_GUI.Properties.Settings").GetProperty("Default").GetValue(null);
             settings["DeviceAddress"] = "127.0.0.1";
             settings["DeviceShare"] = "share";
+            settings["InternetCheckHost"] = "127.0.0.1";
             string share = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "share");
             if (Directory.Exists(share))
                 Directory.Delete(share, true);

@@ -63,6 +63,7 @@ namespace CAPS_GUI {
             string mode = string.Empty;
             if (args.Length > 0)
                 mode = args[0];
+            SetupScreen.startMode = mode;
 
             try {
 				Application.Run(new SetupScreen());

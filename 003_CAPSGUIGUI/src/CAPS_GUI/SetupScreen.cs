@@ -67,6 +67,11 @@ namespace CAPS_GUI
         public static bool leftArmActivated = false;
         public static bool applicationForceRestart = false;
         public static bool applicationForceClose = false;
+        /// <summary>
+        /// Program's mode argument: "support" opens the support package form and "gamepad" the
+        /// EMG gamepad once the profile has loaded; anything else starts at home.
+        /// </summary>
+        public static string startMode = string.Empty;
         private bool donglePluggedIn = false;
         private bool deviceConnected = false;
         public bool userProfileLoaded = false;
@@ -542,6 +547,27 @@ namespace CAPS_GUI
                 // home panel and buttons are live.
                 this.Height--;
                 this.Width--;
+
+                // The support form opens once this screen has drawn itself (it captures it) and
+                // restarts the monitor when it closes. The gamepad takes the arm's panel as a VR
+                // interface (motors off); leaving it or closing releases its keys.
+                if (startMode == "support")
+                {
+                    System.Windows.Forms.Timer open = new System.Windows.Forms.Timer { Interval = 500 };
+                    open.Tick += (s, ev) => { open.Dispose(); PCEMonitor.StopMonitor(); Clinician_Assistant.ShowClinicianAssistantForm(); };
+                    open.Start();
+                }
+                else if (startMode == "gamepad")
+                {
+                    Selnorex_Gamepad gamepad = new Selnorex_Gamepad();
+                    VR_selected = true;
+                    PCEUtils.EnableMotors(false);
+                    splitVrControl.Panel1.Controls.Clear();
+                    splitVrControl.Panel1.Controls.Add(gamepad);
+                    gamepad.monitoringPCEEvents = true;
+                    splitVrControl.Panel1.ControlRemoved += (s, ev) => { if (ev.Control == gamepad) { gamepad.monitoringPCEEvents = false; gamepad.releaseControls(); } };
+                    FormClosing += (s, ev) => gamepad.releaseForSoftwareClosing();
+                }
             }
             else
             {
@@ -1142,6 +1168,9 @@ namespace CAPS_GUI
         }
         private void OnGameCompleted(object sender, EventArgs e)
         {
+            // The finished game's panel holds its score; a game with no classes has none
+            if (sender == VirtualArmPanel && VirtualArmPanel.numClasses > 0) PracticePanel.displayGameResults("Simon Says", VirtualArmPanel.successCount, VirtualArmPanel.numClasses);
+            if (sender == InTheZonePanel && InTheZonePanel.numClasses > 0) PracticePanel.displayGameResults("In the Zone", InTheZonePanel.successCount, InTheZonePanel.numClasses);
             PracticePanel.resetAfterGame();
             enableTabs(true);
         }

@@ -26,7 +26,6 @@ namespace CAPS_GUI.GUI.Forms
             this.cancel_btn.BackColor = System.Drawing.Color.Transparent;
             this.cancel_btn.BackgroundImage = global::CAPS_GUI.Properties.Resources.Manual_Control_Button;
             this.cancel_btn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cancel_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cancel_btn.FlatAppearance.BorderSize = 0;
             this.cancel_btn.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.cancel_btn.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
@@ -40,7 +39,6 @@ namespace CAPS_GUI.GUI.Forms
             this.cancel_btn.TabIndex = 0;
             this.cancel_btn.Text = "Cancel";
             this.cancel_btn.UseVisualStyleBackColor = false;
-            this.cancel_btn.Visible = false;
             this.cancel_btn.Click += new System.EventHandler(this.Cancel_Click);
             // 
             // calibrationStatus_lbl

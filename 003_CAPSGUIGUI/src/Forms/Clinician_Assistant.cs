@@ -244,7 +244,7 @@ namespace CAPS_GUI.GUI.Forms
                         g.CopyFromScreen(location, Point.Empty, bounds.Size);
                     }
                     // Saved into the collection folder, so the capture goes into the zip.
-                    bitmap.Save(clinicianAssistantPath + "\\screenCapture.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    bitmap.Save(Path.Combine(clinicianAssistantPath, "screenCapture.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
             }
             catch
@@ -573,12 +573,12 @@ namespace CAPS_GUI.GUI.Forms
 
                     if (dr == DialogResult.Yes)
                     {
-                        // The temp folders are kept on this path because explorer opens the zip
-                        // folder for attaching.
+                        // The temp folders are kept on this path because the desktop's file
+                        // opener (xdg-open) opens the zip folder for attaching.
                         SELNOREX_MessageBox.ShowYesNoSmallTxt("A window will now open with the support package. Please attach it to an email, and send to support@helpdesk.example", 30000);
 
                         //just opens the directory so the user can attach the zip to an email
-                        System.Diagnostics.Process.Start("explorer.exe", zipFilePath);
+                        System.Diagnostics.Process.Start("xdg-open", zipFilePath);
                         messageSent = false;
                     }
                     else if (dr == DialogResult.No)
@@ -737,25 +737,22 @@ namespace CAPS_GUI.GUI.Forms
 
             string[] arSoft;
 
-            using (ManagementObjectSearcher mos2 = new ManagementObjectSearcher("SELECT * from Win32_Processor"))
+            // Mono has no WMI (its System.Management searchers throw): the processor comes from
+            // the kernel's /proc/cpuinfo and the OS from ComputerInfo. With several processors,
+            // the last one reported overwrites the earlier values.
+            foreach (string[] field in File.ReadAllLines("/proc/cpuinfo").Select(line => line.Split(new[] { ':' }, 2)).Where(field => field.Length == 2))
             {
-                // With several processors, the last one reported overwrites the earlier values.
-                foreach (ManagementObject mo in mos2.Get())
+                switch (field[0].Trim())
                 {
-                    MaxClockSpeed = mo["MaxClockSpeed"].ToString();
-                    Name = mo["Name"].ToString();
-                    Manufacturer = mo["Manufacturer"].ToString();
-                    Version = mo["Version"].ToString();
+                    case "cpu MHz": MaxClockSpeed = field[1].Trim(); break;
+                    case "model name": Name = field[1].Trim(); break;
+                    case "vendor_id": Manufacturer = field[1].Trim(); break;
+                    case "model": Version = "Model " + field[1].Trim(); break;
+                    case "stepping": Version += ", Stepping " + field[1].Trim(); break;
                 }
             }
 
-            using (ManagementObjectSearcher mos3 = new ManagementObjectSearcher("SELECT * from Win32_OperatingSystem"))
-            {
-                foreach(ManagementObject mo in mos3.Get())
-                {
-                    OSPlatform = mo["Caption"].ToString();
-                }
-            }
+            OSPlatform = ci.OSFullName + " " + ci.OSVersion;
 
             // The size must equal the highest index plus one. Adding a line means raising it.
             string[] saveString = new string[22];
@@ -795,11 +792,11 @@ namespace CAPS_GUI.GUI.Forms
         {
             try
             {
-                // Sends one ping with an 8-byte buffer and a 1000 ms timeout. Any failure,
-                // including exceptions, counts as no internet.
+                // Sends one ping to the InternetCheckHost setting's host with an 8-byte buffer and
+                // a 1000 ms timeout. Any failure, including exceptions, counts as no internet.
                 Ping ping = new Ping();
 
-                String host = "google.com";
+                String host = Properties.Settings.Default.InternetCheckHost;
                 byte[] buffer = new byte[8];
                 int timeout = 1000;
                 PingOptions pingOptions = new PingOptions();

@@ -926,6 +926,7 @@ namespace CAPS_GUI.GUI.Panels
                     // OnCalibrationCompleted is raised, so handlers see the updated screen.
                     PCEUtils.EnableMotors(!SetupScreen.VR_selected);
                     this.Selnorex_Calibrate_VisibleChanged(sender, e);
+                    this.showCalibrationQuality(newPatRec);
 
 
                     if (this.OnCalibrationCompleted != null)
@@ -1030,8 +1031,9 @@ namespace CAPS_GUI.GUI.Panels
                     // restarted after this.
                     Selnorex_Calibrate_VisibleChanged(sender, e);
 
-                    //Re-start the monitor
-                    PCEMonitor.StartMonitor();
+                    //Re-start the monitor (Cancel in the prompt window already started it, on the
+                    //engine stopped above)
+                    PCEMonitor.RestartMonitor();
                 }
             }
             else
@@ -2748,6 +2750,29 @@ namespace CAPS_GUI.GUI.Panels
                     grasp_lbl.ForeColor = GUI_Settings.deactivatedTextColor;
                     grasp_btn.BackgroundImage = checkboxUnChecked;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Shows each trained class's quality, 0 to 5 stars: the share of the frames collected for
+        /// it that the trained recognizer gives back to it (the engine's TEST_CONFUSION_MTRX, a row
+        /// per class collected and a column per class given, in the recognizer's class order).
+        /// </summary>
+        private void showCalibrationQuality(PatternRecognition patRec)
+        {
+            Matrix confusion;
+            if (this.taskaPanel == null || PCELib.GetMatrix("TEST_CONFUSION_MTRX", out confusion) != 0 || confusion.Rows != patRec.Clases.Count)
+            {
+                return;
+            }
+            for (int i = 0; i < confusion.Rows; i++)
+            {
+                double collected = 0;
+                for (int j = 0; j < confusion.Cols; j++)
+                {
+                    collected += confusion[i, j];
+                }
+                this.taskaPanel.updateQuality(patRec.Clases[i].LongName, collected > 0 ? (int)Math.Round(5 * confusion[i, i] / collected) : 0);
             }
         }
 

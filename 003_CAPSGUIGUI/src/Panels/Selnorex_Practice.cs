@@ -432,7 +432,8 @@ namespace CAPS_GUI.GUI.Panels
 
         public void displayGameResults(string game, int successCount, int numClasses)
         {
-            // Reveal first row
+            // Reveal the history (hidden until a first result) and its first row
+            gameHistory_panel.Visible = true;
             trial1_Date_lbl.Visible = true;
             trial1_Date_lbl.Text = DateTime.Now.Date.ToString();
 
@@ -1162,6 +1163,8 @@ namespace CAPS_GUI.GUI.Panels
             this.Size = new Size(318, 803);
             this.Load += new EventHandler(this.Selnorex_Practice_Load);
             this.VisibleChanged += new EventHandler(this.Selnorex_Practice_VisibleChanged);
+            // Putting the panel back on its tab raises no VisibleChanged, so the update runs then too.
+            this.ParentChanged += new EventHandler(this.Selnorex_Practice_VisibleChanged);
             this.Resize += new EventHandler(this.Selnorex_Practice_Resize);
             this.difficultySelection_Panel.ResumeLayout(false);
             this.difficultySelection_Panel.PerformLayout();

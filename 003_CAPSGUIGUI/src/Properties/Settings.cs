@@ -33,5 +33,16 @@ namespace CAPS_GUI.Properties
         {
             get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)this["DeviceShare"]); }
         }
+
+        /// <summary>
+        /// The host whose answer to a ping means "online": the support package is then uploaded,
+        /// else offered for sending by hand.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("google.com")]
+        public string InternetCheckHost
+        {
+            get { return (string)this["InternetCheckHost"]; }
+        }
     }
 }

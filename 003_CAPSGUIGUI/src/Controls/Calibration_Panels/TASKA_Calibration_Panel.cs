@@ -976,6 +976,37 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
         }
 
         /// <summary>
+        /// Shows the calibration quality of a class (0 to 5 stars) on the row that
+        /// updateActiveForCalibrationList pairs with its name, and keeps the count in the
+        /// indicator's Tag. A class with no row here (No Movement) is left out.
+        /// </summary>
+        public void updateQuality(string clasName, int stars)
+        {
+            Button indicator = null;
+            switch (clasName)
+            {
+                case "Elbow Flexion": indicator = elbowFlexCQI_btn; break;
+                case "Elbow Extension": indicator = elbowExtendCQI_btn; break;
+                case "Wrist Pronation": indicator = wristPronateCQI_btn; break;
+                case "Wrist Supination": indicator = wristSupinateCQI_btn; break;
+                case "Hand Open": indicator = handOpenCQI_btn; break;
+                case "Key Grip": indicator = keyGripCQI_btn; break;
+                case "Power Grip": indicator = columnGripCQI_btn; break;
+                case "Tool Grip": indicator = mouseGripCQI_btn; break;
+                case "Point Grip": indicator = pointGripCQI_btn; break;
+                case "Hook Grip": indicator = chuckGripCQI_btn; break;
+                case "Middle Out": indicator = pinchGripCQI_btn; break;
+                case "Middle In": indicator = powerGripCQI_btn; break;
+                case "Thumb Enclosed": indicator = activeIndexCQI_btn; break;
+            }
+            if (indicator != null)
+            {
+                indicator.Tag = stars;
+                updateStarValue(indicator, stars);
+            }
+        }
+
+        /// <summary>
         /// Updates the star value for a given quality indicator button based off of an input star count
         /// </summary>
         /// <param name="qualityIndicator">The quality indicator button to update</param>

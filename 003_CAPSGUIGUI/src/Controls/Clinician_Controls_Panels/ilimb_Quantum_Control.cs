@@ -29,9 +29,9 @@ namespace CAPS_GUI.GUI.Controls.Clinician_Controls_Panels
             {
                 // A missing file and a failed read show different messages. Exceptions, such as an
                 // unreachable share, land in the catch.
-                if (System.IO.File.Exists("\\\\203.0.113.10\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
+                if (System.IO.File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
                 {
-                    using (System.IO.StreamReader reader = new System.IO.StreamReader("\\\\203.0.113.10\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
+                    using (System.IO.StreamReader reader = new System.IO.StreamReader(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
                     {
                         // Only a first line of exactly "1" to "5" moves the slider. An empty file,
                         // other text or a null read leaves it at the designer value of 1.
@@ -105,9 +105,9 @@ namespace CAPS_GUI.GUI.Controls.Clinician_Controls_Panels
                 // The file is rewritten only if it already exists, and it holds the slider
                 // position (1–5) that Load reads back, not the percentage. Subscribers are
                 // notified even when saving fails.
-                if (System.IO.File.Exists("\\\\203.0.113.10\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
+                if (System.IO.File.Exists(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
                 {
-                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter("\\\\203.0.113.10\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(Properties.Settings.Default.DeviceShare + "\\CAPSv2\\CONFIG\\i-limb quantum sensitivity.txt"))
                     {
                         writer.WriteLine(sourceTrackBar.Value.ToString());
                         writer.Close();
