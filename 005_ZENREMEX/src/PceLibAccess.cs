@@ -56,6 +56,25 @@ namespace ZENREMEX
         }
 
         /// <summary>
+        /// Runs one native call on a variable, its name passed as an ANSI string.
+        /// </summary>
+        private static int CallOn(string vId, Func<IntPtr, int> nativeCall)
+        {
+            return Call(() =>
+            {
+                IntPtr name = Marshal.StringToHGlobalAnsi(vId);
+                try
+                {
+                    return nativeCall(name);
+                }
+                finally
+                {
+                    Marshal.FreeHGlobal(name);
+                }
+            });
+        }
+
+        /// <summary>
         /// The engine keeps a matrix's cells only; these variables are read back as the transfer
         /// control and switching classes they were written from.
         /// </summary>
@@ -90,41 +109,33 @@ namespace ZENREMEX
         private static unsafe int GetVar(string vId, out object rObj, ulong rowMask, ulong colMask, bool @lock)
         {
             object result = null;
-            int ret = Call(() =>
+            int ret = CallOn(vId, name =>
             {
-                IntPtr name = Marshal.StringToHGlobalAnsi(vId);
-                try
+                short type;
+                void* data;
+                int rows, cols;
+                int rc = Module1.PCEGetVar((sbyte*)name, &type, &data, &rows, &cols, rowMask, colMask, (short)(@lock ? 1 : 0));
+                if (rc != 0)
+                    return rc;
+                if (type == (short)PCEVarType.DBL)
+                    result = *(double*)data;
+                else if (type == (short)PCEVarType.STR)
+                    result = new string((sbyte*)data);
+                else
                 {
-                    short type;
-                    void* data;
-                    int rows, cols;
-                    int rc = Module1.PCEGetVar((sbyte*)name, &type, &data, &rows, &cols, rowMask, colMask, (short)(@lock ? 1 : 0));
-                    if (rc != 0)
-                        return rc;
-                    if (type == (short)PCEVarType.DBL)
-                        result = *(double*)data;
-                    else if (type == (short)PCEVarType.STR)
-                        result = new string((sbyte*)data);
-                    else
-                    {
-                        Matrix mat = NewMatrixFor(vId);
-                        if (type == (short)PCEVarType.MAT_BYTE)
-                            mat.resetMatrix(MatrixType.UINT16, 0, 0);
-                        x_mtrx* mtrx = mat.getMtrx();
-                        Module1.free(mtrx->data);
-                        mtrx->data = data;
-                        mtrx->rows = rows;
-                        mtrx->cols = cols;
-                        result = mat;
-                        return 0;
-                    }
-                    Module1.free(data);
+                    Matrix mat = NewMatrixFor(vId);
+                    if (type == (short)PCEVarType.MAT_BYTE)
+                        mat.resetMatrix(MatrixType.UINT16, 0, 0);
+                    x_mtrx* mtrx = mat.getMtrx();
+                    Module1.free(mtrx->data);
+                    mtrx->data = data;
+                    mtrx->rows = rows;
+                    mtrx->cols = cols;
+                    result = mat;
                     return 0;
                 }
-                finally
-                {
-                    Marshal.FreeHGlobal(name);
-                }
+                Module1.free(data);
+                return 0;
             });
             rObj = result;
             return ret;
@@ -142,32 +153,28 @@ namespace ZENREMEX
             short type = GetVarType(ref obj);
             if (type == (short)PCEVarType.RESERVED)
                 return -1;
-            return Call(() =>
+            short lockVar = (short)(ReadVarLock ? 1 : 0);
+            if (type == (short)PCEVarType.STR)
             {
-                IntPtr name = Marshal.StringToHGlobalAnsi(vId);
-                IntPtr text = IntPtr.Zero;
+                IntPtr text = Marshal.StringToHGlobalAnsi((string)obj);
                 try
                 {
-                    short lockVar = (short)(ReadVarLock ? 1 : 0);
-                    if (type == (short)PCEVarType.DBL)
-                    {
-                        double value = (double)obj;
-                        return Module1.PCEPutVar((sbyte*)name, type, &value, 1, 1, maxSize, lockVar);
-                    }
-                    if (type == (short)PCEVarType.STR)
-                    {
-                        text = Marshal.StringToHGlobalAnsi((string)obj);
-                        return Module1.PCEPutVar((sbyte*)name, type, (void*)text, 1, ((string)obj).Length, maxSize, lockVar);
-                    }
-                    x_mtrx* mtrx = ((Matrix)obj).getMtrx();
-                    return Module1.PCEPutVar((sbyte*)name, type, mtrx->data, mtrx->rows, mtrx->cols, maxSize, lockVar);
+                    return CallOn(vId, name => Module1.PCEPutVar((sbyte*)name, type, (void*)text, 1, ((string)obj).Length, maxSize, lockVar));
                 }
                 finally
                 {
-                    Marshal.FreeHGlobal(name);
-                    if (text != IntPtr.Zero)
-                        Marshal.FreeHGlobal(text);
+                    Marshal.FreeHGlobal(text);
                 }
+            }
+            return CallOn(vId, name =>
+            {
+                if (type == (short)PCEVarType.DBL)
+                {
+                    double value = (double)obj;
+                    return Module1.PCEPutVar((sbyte*)name, type, &value, 1, 1, maxSize, lockVar);
+                }
+                x_mtrx* mtrx = ((Matrix)obj).getMtrx();
+                return Module1.PCEPutVar((sbyte*)name, type, mtrx->data, mtrx->rows, mtrx->cols, maxSize, lockVar);
             });
         }
 
@@ -216,21 +223,13 @@ namespace ZENREMEX
         {
             int m = 0, s = 0, r = 0;
             short t = 0;
-            int ret = Call(() =>
+            int ret = CallOn(vId, name =>
             {
-                IntPtr name = Marshal.StringToHGlobalAnsi(vId);
-                try
-                {
-                    int mx, sz, rf;
-                    short ty;
-                    int rc = Module1.PCEGetVarInfo((sbyte*)name, &mx, &sz, &rf, &ty);
-                    m = mx; s = sz; r = rf; t = ty;
-                    return rc;
-                }
-                finally
-                {
-                    Marshal.FreeHGlobal(name);
-                }
+                int mx, sz, rf;
+                short ty;
+                int rc = Module1.PCEGetVarInfo((sbyte*)name, &mx, &sz, &rf, &ty);
+                m = mx; s = sz; r = rf; t = ty;
+                return rc;
             });
             maxEl = m;
             size = s;
@@ -294,20 +293,12 @@ namespace ZENREMEX
         public static unsafe int WaitVarValue(string vId, double value, out double current, int timeoutSec)
         {
             double cur = 0;
-            int ret = Call(() =>
+            int ret = CallOn(vId, name =>
             {
-                IntPtr name = Marshal.StringToHGlobalAnsi(vId);
-                try
-                {
-                    double c;
-                    int rc = Module1.PCEWaitVarValue((sbyte*)name, value, &c, timeoutSec);
-                    cur = c;
-                    return rc;
-                }
-                finally
-                {
-                    Marshal.FreeHGlobal(name);
-                }
+                double c;
+                int rc = Module1.PCEWaitVarValue((sbyte*)name, value, &c, timeoutSec);
+                cur = c;
+                return rc;
             });
             current = cur;
             return ret;

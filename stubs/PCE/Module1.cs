@@ -146,6 +146,24 @@ public static unsafe class Module1
         v.Cells = new[] { value };
     }
 
+    static double dbl(string name) => vars.TryGetValue(name, out Var v) && v.Type == DBL ? v.Cells[0] : 0;
+
+    static void putMatrix(string name, int rows, int cols, double[] cells)
+    {
+        Var v = getOrAdd(name, MAT_DBL, cells.Length);
+        v.Rows = rows;
+        v.Cols = cols;
+        v.Cells = cells;
+    }
+
+    /// <summary>The engine stops stepping.</summary>
+    static void stopEngine()
+    {
+        running = false;
+        putDouble("PCE_RUNNING", 0);
+        Monitor.PulseAll(engine);
+    }
+
     static Var getOrAdd(string name, short type, int maxEl)
     {
         if (!vars.TryGetValue(name, out Var v))
@@ -388,9 +406,7 @@ public static unsafe class Module1
                     // A stopped engine trains no more: device training ends, not running.
                     trainOrder = null;
                     putDouble("DVTRAIN_STATUS", 0);
-                    running = false;
-                    putDouble("PCE_RUNNING", 0);
-                    Monitor.PulseAll(engine);
+                    stopEngine();
                     return SUCCESS;
                 default:
                     return state >= STEP_SLAVE_CONFIGURE && state <= STEP_STOP_DEVICE_TRAINING ? SUCCESS : FUNC_UNKNOWN;
@@ -406,20 +422,14 @@ public static unsafe class Module1
     static void shape(string name, int rows, int cols)
     {
         int[] d = dims(name);
-        if (d[0] == rows && d[1] == cols)
-            return;
-        Var v = getOrAdd(name, MAT_DBL, rows * cols);
-        v.Rows = rows;
-        v.Cols = cols;
-        v.Cells = new double[rows * cols];
+        if (d[0] != rows || d[1] != cols)
+            putMatrix(name, rows, cols, new double[rows * cols]);
     }
 
     static double frameSeconds()
     {
-        if (vars.TryGetValue("DAQ_FRINC", out Var inc) && vars.TryGetValue("DAQ_SAMP", out Var samp)
-            && inc.Type == DBL && samp.Type == DBL && inc.Cells[0] > 0 && samp.Cells[0] > 0)
-            return inc.Cells[0] / samp.Cells[0];
-        return 0.05;
+        double inc = dbl("DAQ_FRINC"), samp = dbl("DAQ_SAMP");
+        return inc > 0 && samp > 0 ? inc / samp : 0.05;
     }
 
     // The frames file (PCE_FRAMES_FILE): the values the engine's steps give each frame. A frame
@@ -461,17 +471,10 @@ public static unsafe class Module1
             vars.TryGetValue(parts[0], out Var v);
             if (v != null && v.Type == DBL && cells.Length == 1)
                 v.Cells = cells;
+            else if (v != null && v.Type == MAT_DBL && v.Rows * v.Cols == cells.Length)
+                putMatrix(parts[0], v.Rows, v.Cols, cells);
             else
-            {
-                bool sameShape = v != null && v.Type == MAT_DBL && v.Rows * v.Cols == cells.Length;
-                v = getOrAdd(parts[0], MAT_DBL, cells.Length);
-                if (!sameShape)
-                {
-                    v.Rows = 1;
-                    v.Cols = cells.Length;
-                }
-                v.Cells = cells;
-            }
+                putMatrix(parts[0], 1, cells.Length, cells);
         }
         frameIdx = (frameIdx + 1) % frames.Count;
     }
@@ -496,9 +499,7 @@ public static unsafe class Module1
                     errorBlock[0] = DAQ_INVALID_FILE;
                     errorBlock[1] = ENOENT;
                     errorBlock[2] = STEP_CONFIGURE_INPUT_DEVICE;
-                    running = false;
-                    putDouble("PCE_RUNNING", 0);
-                    Monitor.PulseAll(engine);
+                    stopEngine();
                     break;
                 }
                 // Each frame's outputs are shaped by the configuration: a column per DOF of
@@ -508,7 +509,7 @@ public static unsafe class Module1
                 shape("FDOF_ACT", 1, dofs);
                 shape("GSF_DOF_ACT", 1, dofs);
                 shape("CHAN_MAV", chans, 1);
-                shape("HP_DATA", vars.TryGetValue("DAQ_FRAME", out Var daqFrame) ? (int)daqFrame.Cells[0] : 0, chans);
+                shape("HP_DATA", (int)dbl("DAQ_FRAME"), chans);
                 shapeFeatures();
                 applyFrame();
                 trainFrame();
@@ -518,12 +519,7 @@ public static unsafe class Module1
                 // base and ghost images) stands where VR_POS_IN puts it.
                 putDouble("VR_FRAME_CNT", frame);
                 if (vars.TryGetValue("VR_POS_IN", out Var posIn) && posIn.Type == MAT_DBL)
-                {
-                    Var posOut = getOrAdd("VR_POS_OUT", MAT_DBL, posIn.Cells.Length);
-                    posOut.Rows = posIn.Rows;
-                    posOut.Cols = posIn.Cols;
-                    posOut.Cells = (double[])posIn.Cells.Clone();
-                }
+                    putMatrix("VR_POS_OUT", posIn.Rows, posIn.Cols, (double[])posIn.Cells.Clone());
                 Monitor.PulseAll(engine);
             }
         }
@@ -554,16 +550,6 @@ public static unsafe class Module1
     static int[] trainChans;
     static List<double[]> trainData;
     static List<double> trainClass;
-
-    static double dbl(string name) => vars.TryGetValue(name, out Var v) && v.Type == DBL ? v.Cells[0] : 0;
-
-    static void putMatrix(string name, int rows, int cols, double[] cells)
-    {
-        Var v = getOrAdd(name, MAT_DBL, cells.Length);
-        v.Rows = rows;
-        v.Cols = cols;
-        v.Cells = cells;
-    }
 
     static int startDeviceTraining()
     {
@@ -625,10 +611,7 @@ public static unsafe class Module1
             trainOrder = null;
             putDouble("DVTRAIN_STATUS", 5);
             if (dbl("DVTRAIN_AUTOSTART") == 0)
-            {
-                running = false;
-                putDouble("PCE_RUNNING", 0);
-            }
+                stopEngine();
         }
     }
 
