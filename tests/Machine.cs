@@ -28,6 +28,15 @@ namespace Tests
                 Assert.True(Ip("add RNDIS0 type veth peer name rndis1") == 0, "ip link add RNDIS0 needs root or sudo");
         }
 
+        /// <summary>
+        /// Presses (down) or releases a button with the left mouse button, as the user does.
+        /// </summary>
+        public static void Press(System.Windows.Forms.Control button, bool down)
+        {
+            typeof(System.Windows.Forms.Control).GetMethod(down ? "OnMouseDown" : "OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(button, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 5, 5, 0) });
+        }
+
         public static T Get<T>(object owner, string field)
         {
             System.Type type = owner.GetType();

@@ -32,12 +32,6 @@ namespace Tests.CAPS_GUI
             return screen;
         }
 
-        private static void Press(Button button, bool down)
-        {
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-            typeof(Control).GetMethod(down ? "OnMouseDown" : "OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { e });
-        }
-
         /// <summary>
         /// The engine's manual control flag and its speed matrix's column.
         /// </summary>
@@ -65,10 +59,10 @@ namespace Tests.CAPS_GUI
                     screen.Until(() => Machine.Get<Control>(controls, "michelangeloHandPanel") != null);
                     Button opposition = Machine.Get<Button>(Machine.Get<Control>(controls, "michelangeloHandPanel"), "oppositionGrip_btn");
 
-                    Press(opposition, true);
+                    Machine.Press(opposition, true);
                     // Elbow, wrist rotation, lateral (key) and opposition (chuck): the chuck row runs.
                     Assert.Equal(new double[] { 1, 0, 0, 0, 90 }, Manual());
-                    Press(opposition, false);
+                    Machine.Press(opposition, false);
                     Assert.Equal(new double[] { 0, 0, 0, 0, 0 }, Manual());
                 }
                 finally
@@ -116,10 +110,10 @@ namespace Tests.CAPS_GUI
                     Control deka = Machine.Get<Control>(controls, "dekaControlsPanel");
                     Button modeSelect = Machine.Get<Button>(deka, "modeSelect_btn");
 
-                    Press(modeSelect, true);
+                    Machine.Press(modeSelect, true);
                     // Mode select runs the Shoulder Flex/Ext row, the first.
                     Assert.Equal(new double[] { 1, 100, 0, 0, 0, 0, 0, 0, 0 }, Manual());
-                    Press(modeSelect, false);
+                    Machine.Press(modeSelect, false);
                     Assert.Equal(0, Manual().Sum(System.Math.Abs));
 
                     Machine.Get<Button>(deka, "modeSelectSetting_btn").PerformClick();

@@ -21,12 +21,6 @@ namespace Tests.CAPS_GUI
             Definitions.Load();
         }
 
-        private static void Press(Button button, bool down)
-        {
-            typeof(Control).GetMethod(down ? "OnMouseDown" : "OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-        }
-
         private static void Wait(Screen screen, int ms)
         {
             Stopwatch watch = Stopwatch.StartNew();
@@ -116,9 +110,9 @@ namespace Tests.CAPS_GUI
                     Func<float> elbow = () => Euler.GetDegVal(engine.Man.GetJointAngles("rForeArm"), EulerRotationType.Yaw);
                     float start = elbow();
                     Button flex = Machine.Get<Button>(controls, "Elbow_Flex_btn");
-                    Press(flex, true);
+                    Machine.Press(flex, true);
                     screen.Until(() => elbow() > start + 10);
-                    Press(flex, false);
+                    Machine.Press(flex, false);
                     float released = elbow();
                     Wait(screen, 300);
                     Assert.InRange(released, start + 10, 120);
@@ -126,9 +120,9 @@ namespace Tests.CAPS_GUI
 
                     TASKA_Control taska = Machine.Get<TASKA_Control>(controls, "taskaHandPanel");
                     Button keyGrip = Machine.Get<Button>(taska, "keyGrip_btn");
-                    Press(keyGrip, true);
+                    Machine.Press(keyGrip, true);
                     Wait(screen, 200);
-                    Press(keyGrip, false);
+                    Machine.Press(keyGrip, false);
                     keyGrip.PerformClick();
                     Assert.True(Selnorex_VR.graspLocked);
                     Assert.Equal("Key Grip", Selnorex_VR.currentHandGrasp);
