@@ -71,6 +71,24 @@ namespace Tests.CAPS_CMN
         }
 
         [Fact]
+        public void FilesSavedByThisVersionLoadWithoutMigration()
+        {
+            string path = Definitions.TempFile("machine.sm");
+            StateMachine machine = new StateMachine();
+            ((SMEvent)machine.CreateNewEvent("Both")).AddSubEvent(new SMEvent(251, "Virtual switch"));
+            machine.Save(path);
+            StateMachine.Load(path).Save(path);
+            Assert.Equal(251, StateMachine.Load(path).Events[0].SubEvents[0].Number);
+
+            string profile = Definitions.TempFile("TASKA.usr");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/Communicator/CAPSv2/USERS/TASKA/TASKA.usr"), profile, true);
+            int channels = User.LoadFromXML(profile, out string errors).Channels.Length;
+            User.Current.Save(profile);
+            Assert.Equal(channels, User.LoadFromXML(profile, out errors).Channels.Length);
+            Assert.DoesNotContain("Updated channels", errors);
+        }
+
+        [Fact]
         public void DeviceAndProfileFilesRoundTrip()
         {
             string dir = Definitions.TempFile("settings");
