@@ -73,6 +73,36 @@ namespace Tests.CAPS_GUI
         }
 
         [Fact]
+        public void EachTaskaGripButtonRunsAMotorRowOfItsOwn()
+        {
+            using (Screen screen = OpenControls("PCEVars_143.PVD", "TASKA"))
+            {
+                try
+                {
+                    Selnorex_Controls controls = Machine.Get<Selnorex_Controls>(screen, "ControlsPanel");
+                    screen.Until(() => Machine.Get<Control>(controls, "taskaHandPanel") != null);
+                    Control taska = Machine.Get<Control>(controls, "taskaHandPanel");
+                    int[] rows = new[] { "pinchGrip_btn", "chuckGrip_btn", "keyGrip_btn", "keyboardGrip_btn", "activeIndex_btn", "pointGrip_btn", "powerGrip_btn", "hookGrip_btn" }.Select(name =>
+                    {
+                        Button grip = Machine.Get<Button>(taska, name);
+                        Machine.Press(grip, true);
+                        double[] manual = Manual();
+                        Machine.Press(grip, false);
+                        Assert.Equal(90, manual.Skip(1).Sum());
+                        return System.Array.IndexOf(manual, 90.0, 1) - 1;
+                    }).ToArray();
+                    // Row 0 is the elbow's.
+                    Assert.DoesNotContain(0, rows);
+                    Assert.Equal(rows.Length, rows.Distinct().Count());
+                }
+                finally
+                {
+                    Stop();
+                }
+            }
+        }
+
+        [Fact]
         public void ReverseSwapsTheMotorsOutputChannelsAndSavesThem()
         {
             using (Screen screen = OpenControls("PCEVars_217.PVD", "OB AxonArm Michelangelo"))
