@@ -1,8 +1,11 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Body3D;
 using Mogre;
@@ -194,16 +197,22 @@ namespace Tests.Body3D
             }
         }
 
+        private static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         [Fact]
         public void MoveJointFrameTurnsTheBoneAndABadLrcIsRefused()
         {
             Body3DEngine engine = Engine();
             OgreTCPServer server = new OgreTCPServer(engine);
             server.BindTCPFunctionCode(new Body3DTCPCmdMoveJoint(engine));
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             server.Start(port);
 
             // 'e' '!' n, then n - 2 bytes (function code, bone 11 = rHand, 30 degrees, padding),
@@ -216,6 +225,37 @@ namespace Tests.Body3D
             Assert.Equal(0, Angle(engine.Man, "rHand", EulerRotationType.Yaw), 3);
             Send(port, frame);
             Assert.Equal(30, Angle(engine.Man, "rHand", EulerRotationType.Yaw), 3);
+        }
+
+        [Fact]
+        public async Task ExampleTellsTheBoneAFrameTurned()
+        {
+            int port = FreePort();
+            ProcessStartInfo start = new ProcessStartInfo("mono", "Body3DExample.exe " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory
+            };
+            using (Process example = Process.Start(start))
+            {
+                try
+                {
+                    // The README's frame: bone 11 (rHand), 30 degrees.
+                    byte[] frame = { (byte)'e', (byte)'!', 10, 0x0A, 11, 30, 0, 0, 0, 0, 0, 61, (byte)';' };
+                    // Sent again until the example listens.
+                    for (int tries = 0; ; ++tries)
+                        try { Send(port, frame); break; }
+                        catch (SocketException) when (tries < 50) { Thread.Sleep(200); }
+                    Task<string> line = example.StandardOutput.ReadLineAsync();
+                    Assert.Same(line, await Task.WhenAny(line, Task.Delay(5000)));
+                    Assert.Equal("bone 11 rHand: yaw 30, pitch 0, roll 0", await line);
+                }
+                finally
+                {
+                    example.Kill();
+                }
+            }
         }
     }
 }
