@@ -19,7 +19,7 @@ namespace CompleteControlSetup
         private void Yes_btn_Click(object sender, EventArgs e)
         {
             // The DirectX End-User Runtime installer is downloaded from Microsoft.
-            System.Diagnostics.Process.Start("https://www.microsoft.com/en-us/download/details.aspx?id=35");
+            System.Diagnostics.Process.Start("xdg-open", "https://www.microsoft.com/en-us/download/details.aspx?id=35");
             RequestWindowClose?.Invoke(this, EventArgs.Empty);
         }
 

@@ -435,7 +435,7 @@ namespace CompleteControlSetup
 
         private void LearnMore_btn_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.coaptengineering.example/education.html");
+            System.Diagnostics.Process.Start("xdg-open", "http://www.coaptengineering.example/education.html");
         }
 
         private void Back_btn_Click(object sender, EventArgs e)

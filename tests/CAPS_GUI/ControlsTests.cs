@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -151,6 +152,29 @@ namespace Tests.CAPS_GUI
                     Assert.False(modeSelect.Enabled);
                     Assert.Equal(new[] { "Humeral", "Disabled", "Toggle +/-" },
                         File.ReadAllLines(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "share/CAPSv2/CONFIG/DEKA Arm Settings.txt")));
+                }
+                finally
+                {
+                    Stop();
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("PCEVars_237.PVD", "DEKA Arm", new[] { "dekaHandPanel", "dekaControlsPanel" })]
+        [InlineData("PCEVars_188.PVD", "TB i-limb quantum digital", new[] { "ilimbQuantumDigitalPanel" })]
+        public void EveryButtonOfTheHandPanelsLiesWithinTheWindow(string currentUser, string profile, string[] panels)
+        {
+            using (Screen screen = OpenControls(currentUser, profile))
+            {
+                try
+                {
+                    Selnorex_Controls controls = Machine.Get<Selnorex_Controls>(screen, "ControlsPanel");
+                    screen.Until(() => Machine.Get<Control>(controls, panels[0]) != null);
+                    Rectangle window = screen.RectangleToScreen(screen.ClientRectangle);
+                    foreach (Control panel in panels.Select(p => Machine.Get<Control>(controls, p)))
+                        foreach (Button button in panel.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(panel)).OfType<Button>().Where(b => b.Visible && b.FindForm() == screen))
+                            Assert.True(window.Contains(button.RectangleToScreen(button.ClientRectangle)), button.Name + " " + button.RectangleToScreen(button.ClientRectangle) + " outside " + window);
                 }
                 finally
                 {

@@ -46,8 +46,28 @@ namespace Tests.CompleteControlSetup
             RunProgressBar();
         }
 
-        [Fact]
-        public void WithTheCommunicatorTheWizardEndsAtTheDirectXPromptAndCloses()
+        // The page a button hands to the desktop's opener: an xdg-open first on PATH records it.
+        private static string Opened(Action click)
+        {
+            string bin = Path.Combine(Path.GetTempPath(), "caps-opener"), opened = Path.Combine(bin, "opened");
+            Directory.CreateDirectory(bin);
+            File.Delete(opened);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + ".part && mv " + opened + ".part " + opened + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try { click(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!File.Exists(opened) && watch.ElapsedMilliseconds < 10000)
+                System.Threading.Thread.Sleep(50);
+            return File.Exists(opened) ? File.ReadAllText(opened).Trim() : null;
+        }
+
+        [Theory]
+        [InlineData("No_btn", null)]
+        [InlineData("Yes_btn", "https://www.microsoft.com/en-us/download/details.aspx?id=35")]
+        public void WithTheCommunicatorTheWizardEndsAtTheDirectXPromptAndCloses(string answer, string page)
         {
             Machine.Communicator(true);
             try
@@ -59,11 +79,17 @@ namespace Tests.CompleteControlSetup
                 RunProgressBar();
                 Assert.Equal("Great!", Header);
                 Assert.True(Machine.Get<Button>(wizard, "LearnMore_btn").Visible);
+                Assert.Equal("http://www.coaptengineering.example/education.html", Opened(Machine.Get<Button>(wizard, "LearnMore_btn").PerformClick));
+                Assert.Equal("Great!", Header);
 
                 Continue();
                 DirectX_Install_Prompt prompt = Machine.Get<DirectX_Install_Prompt>(wizard, "directXInstallPrompt");
                 Assert.Same(wizard, prompt.Parent);
-                Machine.Get<Button>(prompt, "No_btn").PerformClick();
+                Button button = Machine.Get<Button>(prompt, answer);
+                if (page == null)
+                    button.PerformClick();
+                else
+                    Assert.Equal(page, Opened(button.PerformClick));
                 Assert.True(wizard.IsDisposed);
             }
             finally { Machine.Communicator(false); }

@@ -313,8 +313,9 @@ namespace CAPS_GUI.GUI.Controls.Clinician_Controls_Panels
             // follow the parent, and the height here is derived from that width.
             Left = 17;
             // The cast truncates the height. For example, a width of 284 gives 284 × 1.4 = 397.6,
-            // so the height is 397.
-            Height = (int)(Width * 1.4);
+            // so the height is 397. It is cut to the room left below the panel in the window, so
+            // that its last row of grips stays on the screen (its rows are in percent).
+            Height = Math.Min((int)(Width * 1.4), FindForm().RectangleToScreen(FindForm().ClientRectangle).Bottom - PointToScreen(Point.Empty).Y);
 
             hand_lbl.Font = GUI_Settings.font_10to6;
             changeGrips_btn.Font = GUI_Settings.font_12to8;
