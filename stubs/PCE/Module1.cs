@@ -4,10 +4,10 @@
 // controls, slave variable links, lock state, error texts, a shared-memory block holding the step
 // error, and timers. While started it steps on a background thread, so FRAME_CNT advances once a
 // frame (DAQ_FRINC / DAQ_SAMP seconds when both are set), and the VR step's VR_FRAME_CNT with it,
-// the limb drawn where VR_POS_IN puts it (VR_POS_OUT); a stopped engine doesn't step. What the
-// engine's steps compute from the user's signals (decoded movements, signals) comes each frame from
-// the frames file named by the environment variable PCE_FRAMES_FILE, or from what was set.
-// It answers only from what it was given.
+// the limb (VR_POS_OUT) placed by VR_POS_IN and moved by the decoded movements; a stopped engine
+// doesn't step. What the engine's steps compute from the user's signals (decoded movements,
+// signals) comes each frame from the frames file named by the environment variable
+// PCE_FRAMES_FILE, or from what was set. It answers only from what it was given.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -305,8 +305,9 @@ public static unsafe class Module1
             return vars.TryGetValue(str(name), out Var v) ? v.LockState : (short)0;
     }
 
-    /// <summary>Waits until a double variable reaches value. Returns at once with the step error
-    /// when one is set, WAIT_DATA_TIMEOUT after timeoutSec seconds.</summary>
+    /// <summary>Waits until a double variable reaches value. Returns at once VAR_NOT_VALID, the
+    /// engine's PCE_NOT_RUNNING, when a step error has stopped the engine, WAIT_DATA_TIMEOUT after
+    /// timeoutSec seconds.</summary>
     public static int PCEWaitVarValue(sbyte* name, double value, double* current, int timeoutSec)
     {
         string n = str(name);
@@ -319,7 +320,7 @@ public static unsafe class Module1
                     return VAR_NOT_VALID;
                 *current = v.Cells[0];
                 if (sharedMemory != 0 && errorBlock[1] != SUCCESS)
-                    return errorBlock[0];
+                    return VAR_NOT_VALID;
                 if (*current >= value)
                     return SUCCESS;
                 TimeSpan left = end - DateTime.UtcNow;
@@ -446,6 +447,12 @@ public static unsafe class Module1
         frameIdx = 0;
         if (string.IsNullOrEmpty(path))
             return;
+        // A frames file that isn't there is the input device step's error (see step).
+        if (!System.IO.File.Exists(path))
+        {
+            frames = null;
+            return;
+        }
         List<string> block = new List<string>();
         foreach (string raw in System.IO.File.ReadAllLines(path).Concat(new[] { "" }))
         {
@@ -492,8 +499,9 @@ public static unsafe class Module1
                 // A stop and a start while this thread waited left a newer stepper to run on.
                 if (!running || stepper != Thread.CurrentThread)
                     break;
-                // The input device step: a playback file that isn't there stops the engine.
-                if (vars.TryGetValue("DAQ_IN_FNAME", out Var input) && input.Type == STR && input.Text.Length > 0
+                // The input device step: a playback file or frames file that isn't there stops the
+                // engine.
+                if (frames == null || vars.TryGetValue("DAQ_IN_FNAME", out Var input) && input.Type == STR && input.Text.Length > 0
                     && !System.IO.File.Exists(input.Text))
                 {
                     errorBlock[0] = DAQ_INVALID_FILE;
@@ -515,13 +523,39 @@ public static unsafe class Module1
                 trainFrame();
                 double frame = vars["FRAME_CNT"].Cells[0] + 1;
                 putDouble("FRAME_CNT", frame);
-                // The VR step draws the frame: its counter follows the engine's, and the limb (its
-                // base and ghost images) stands where VR_POS_IN puts it.
+                // The VR step draws the frame: its counter follows the engine's, the limb (its
+                // base and ghost images) placed by VR_POS_IN when it was written and moved by the
+                // frame's decoded movements.
+                if (vars.TryGetValue("VR_POS_IN", out Var posIn) && posIn.Type == MAT_DBL && posIn.Cells != vrPlaced)
+                    putMatrix("VR_POS_OUT", posIn.Rows, posIn.Cols, (double[])(vrPlaced = posIn.Cells).Clone());
+                moveLimb();
                 putDouble("VR_FRAME_CNT", frame);
-                if (vars.TryGetValue("VR_POS_IN", out Var posIn) && posIn.Type == MAT_DBL)
-                    putMatrix("VR_POS_OUT", posIn.Rows, posIn.Cols, (double[])posIn.Cells.Clone());
                 Monitor.PulseAll(engine);
             }
+        }
+    }
+    #endregion
+
+    #region virtual limb
+    // The limb (VR_POS_OUT, as VR_POS_IN): a row per image (the base, then the ghost), a column
+    // per DOF number, in percent of the DOF's range (0 at its first limit, 100 at its second); a
+    // cell of double.MinValue holds no position. Each write of VR_POS_IN gives it new cells.
+    static double[] vrPlaced;
+
+    // The base of each DOF of DOF_ID_MAP moves by its FDOF_ACT (percent of a full movement,
+    // positive toward the second limit) times its VR_GAIN (percent of the range a second) over
+    // the frame's time, within its range.
+    static void moveLimb()
+    {
+        Var pos = vars["VR_POS_OUT"];
+        double[] map = vars.TryGetValue("DOF_ID_MAP", out Var m) ? m.Cells : new double[0];
+        double[] act = vars["FDOF_ACT"].Cells;
+        double[] gain = vars.TryGetValue("VR_GAIN", out Var g) ? g.Cells : new double[0];
+        for (int i = 0; i < map.Length && i < act.Length && i < gain.Length; i++)
+        {
+            int cell = (int)map[i] * pos.Rows;
+            if (cell < pos.Cells.Length && pos.Cells[cell] != double.MinValue)
+                pos.Cells[cell] = Math.Max(0, Math.Min(100, pos.Cells[cell] + act[i] / 100 * gain[i] * frameSeconds()));
         }
     }
     #endregion

@@ -31,6 +31,24 @@ namespace Tests.CAPS_CMN
             }
         }
 
+        /// <summary>
+        /// Runs a trial with the engine decoding the user's signals as the frames given.
+        /// </summary>
+        static void RunDecoding(TestTrial trial, string frames)
+        {
+            string path = Definitions.TempFile("frames.txt");
+            File.WriteAllText(path, frames);
+            Environment.SetEnvironmentVariable("PCE_FRAMES_FILE", path);
+            try
+            {
+                Run(trial);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PCE_FRAMES_FILE", null);
+            }
+        }
+
         static User NewUser()
         {
             OutDevice device = new OutDevice("Test hand");
@@ -155,18 +173,9 @@ namespace Tests.CAPS_CMN
             MotionTestSession session = new MotionTestSession(config, log);
             wrist.Clas2.Iterations = 1;
             session.setup(new System.Collections.ArrayList { wrist.Clas2 });
-            // The engine's outputs of a user who moves the wrist to the end of its second movement.
-            EventHandler vr = (s, e) =>
-            {
-                Matrix pos = VRUtils.GetVRNeutralMatrixDegrees(1);
-                pos[0, wrist.Number] = wrist.VRLimit2;
-                PCELib.SetMatrix("VR_POS_OUT", VRUtils.DegreesToPercent(pos));
-                PCELib.SetMatrix("FDOF_ACT", new Matrix(MatrixType.DOUBLE, 1, 2, new double[] { 50, 0 }));
-            };
-            PCEMonitor.NewFrameAcquired += vr;
+            // A user who makes the wrist's second movement.
             TestTrial trial = session.next();
-            Run(trial);
-            PCEMonitor.NewFrameAcquired -= vr;
+            RunDecoding(trial, "FDOF_ACT 50 0");
             Assert.Equal(TestTrial.RESULT_SUCCESS, trial.Result);
             Assert.False(session.hasNext());
             session.teardown();
@@ -198,6 +207,22 @@ namespace Tests.CAPS_CMN
         }
 
         [Fact]
+        public void TacTestTrialOfTheMovementMadeSucceeds()
+        {
+            User user = NewUser();
+            // The target is at the end of the wrist's second movement, its whole way from neutral.
+            TacTestConfig config = new TacTestConfig { Repetitions = 1, Timeout = 10, DofComplexity = 1, NeutralTarget = false, DwellTime = 0.5m };
+            config.MovementDistances.Add((short)user.FindDOF(5).VRLimit2);
+            TacTestSession session = new TacTestSession(config, new TestDataLog(Definitions.TempFile("tac-success.log"), ','));
+            session.setup(new System.Collections.ArrayList { user.FindDOF(5).Clas2 });
+            TestTrial trial = session.next();
+            RunDecoding(trial, "FDOF_ACT 50 0");
+            session.teardown();
+
+            Assert.Equal(TestTrial.RESULT_SUCCESS, trial.Result);
+        }
+
+        [Fact]
         public void EngineStepErrorReachesErrorUtils()
         {
             string log = Definitions.TempFile("error.log");
@@ -224,6 +249,8 @@ namespace Tests.CAPS_CMN
             Assert.True(stopped);
             Assert.False(PCEMonitor.PceStoppedSuccessfully);
             Assert.Contains("PCE step CONFIGURE__SETUP__INPUT_DEVICE failed: Input file not found", File.ReadAllText(log));
+            // The step error is the one message: the stopped engine's wait adds none.
+            Assert.DoesNotContain("PCEWaitVarValue", File.ReadAllText(log));
         }
     }
 }
