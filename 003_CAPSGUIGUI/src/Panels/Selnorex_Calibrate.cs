@@ -280,9 +280,6 @@ namespace CAPS_GUI.GUI.Panels
             // Runs the first full layout and state refresh directly, exactly as a visibility
             // change would.
             Selnorex_Calibrate_VisibleChanged(sender, e);
-            // Putting the panel back on its tab raises no VisibleChanged, so the refresh runs then too
-            // (not when it is taken off, as when the window closes).
-            this.ParentChanged += (s, ev) => { if (Parent != null) Selnorex_Calibrate_VisibleChanged(s, ev); };
         }
 
         /// <summary>
