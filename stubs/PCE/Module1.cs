@@ -551,11 +551,12 @@ public static unsafe class Module1
         double[] map = vars.TryGetValue("DOF_ID_MAP", out Var m) ? m.Cells : new double[0];
         double[] act = vars["FDOF_ACT"].Cells;
         double[] gain = vars.TryGetValue("VR_GAIN", out Var g) ? g.Cells : new double[0];
+        double seconds = frameSeconds();
         for (int i = 0; i < map.Length && i < act.Length && i < gain.Length; i++)
         {
             int cell = (int)map[i] * pos.Rows;
             if (cell < pos.Cells.Length && pos.Cells[cell] != double.MinValue)
-                pos.Cells[cell] = Math.Max(0, Math.Min(100, pos.Cells[cell] + act[i] / 100 * gain[i] * frameSeconds()));
+                pos.Cells[cell] = Math.Max(0, Math.Min(100, pos.Cells[cell] + act[i] / 100 * gain[i] * seconds));
         }
     }
     #endregion
