@@ -29,6 +29,15 @@ namespace Tests
         public Gui()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            // As in a new process: Mono posts every form's work to one static control, run by the
+            // thread that made it; an earlier test's thread made it, so this thread makes it again.
+            FieldInfo poster = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
+            if (poster != null && ((Control)poster.GetValue(null)).InvokeRequired)
+            {
+                Control control = new Control();
+                control.CreateControl();
+                poster.SetValue(null, control);
+            }
             answer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToArray())

@@ -228,7 +228,7 @@ namespace Tests.Body3D
         }
 
         [Fact]
-        public async Task ExampleTellsTheBoneAFrameTurned()
+        public void ExampleTellsTheBoneAFrameTurned()
         {
             int port = FreePort();
             ProcessStartInfo start = new ProcessStartInfo("mono", "Body3DExample.exe " + port)
@@ -248,8 +248,9 @@ namespace Tests.Body3D
                         try { Send(port, frame); break; }
                         catch (SocketException) when (tries < 50) { Thread.Sleep(200); }
                     Task<string> line = example.StandardOutput.ReadLineAsync();
-                    Assert.Same(line, await Task.WhenAny(line, Task.Delay(5000)));
-                    Assert.Equal("bone 11 rHand: yaw 30, pitch 0, roll 0", await line);
+                    // Waited for on this thread: the tests' windows stay on the thread they began on.
+                    Assert.True(line.Wait(5000));
+                    Assert.Equal("bone 11 rHand: yaw 30, pitch 0, roll 0", line.Result);
                 }
                 finally
                 {
