@@ -158,10 +158,13 @@ namespace Tests.CAPS_GUI
             {
                 try
                 {
-                    screen.Until(() => PCEMonitor.Capturing);
+                    Selnorex_Calibrate calibrate = Open(screen);
+                    // Back to INPUTS, five gains set to 0, then CALIBRATE again.
+                    Machine.Get<Button>(screen, "INPUTS_btn").PerformClick();
                     for (int chan = 4; chan <= 8; chan++)
                         CANDeviceSettings.CurrentCANInDev.GetChannel(chan, out byte nid).InputGain = 0;
-                    Selnorex_Calibrate calibrate = Open(screen);
+                    Machine.Get<Button>(screen, "CALIBRATE_btn").PerformClick();
+                    screen.Until(() => PCEMonitor.Capturing && PCEUtils.checkPCERunning());
                     Machine.Get<Button>(calibrate, "Calibrate_btn").PerformClick();
 
                     Assert.Contains("Please activate at least four channels.\nGo to the Inputs Check screen to activate channels.", screen.Seen);

@@ -53,6 +53,8 @@ namespace Tests.CAPS_GUI
             // As in a new process: the window's static flags start false.
             foreach (FieldInfo flag in typeof(SetupScreen).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(bool)))
                 flag.SetValue(null, false);
+            // ...and the virtual arm's statics start anew (its "disabled" label went with the last window).
+            typeof(global::CAPS_GUI.GUI.Panels.Selnorex_VR).TypeInitializer.Invoke(null, null);
             Gui gui = new Gui();
             Screen screen = new Screen();
             gui.Main = screen;

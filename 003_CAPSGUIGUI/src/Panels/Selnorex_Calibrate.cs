@@ -280,6 +280,8 @@ namespace CAPS_GUI.GUI.Panels
             // Runs the first full layout and state refresh directly, exactly as a visibility
             // change would.
             Selnorex_Calibrate_VisibleChanged(sender, e);
+            // Putting the panel back on its tab raises no VisibleChanged, so the refresh runs then too.
+            this.ParentChanged += delegate (object s, EventArgs a) { if (Parent != null) Selnorex_Calibrate_VisibleChanged(s, a); };
         }
 
         /// <summary>
