@@ -49,13 +49,18 @@ namespace Tests.CAPS_CMN
             }
         }
 
-        static User NewUser()
+        static User UserOf(params int[] dofIds)
         {
             OutDevice device = new OutDevice("Test hand");
-            foreach (int dof in new[] { 5, 8 })
+            foreach (int dof in dofIds)
                 device.DOFs.Add(new OutDeviceDOFInfo { ID = dof });
             device.SetAsCurrent(true);
-            User user = User.CreateInstance("tester", device, Definitions.TempFile("engine.usr"));
+            return User.CreateInstance("tester", device, Definitions.TempFile("engine.usr"));
+        }
+
+        static User NewUser()
+        {
+            User user = UserOf(5, 8);
             DOF wrist = user.FindDOF(5);
             DOFClassifier clsf = user.CreateNewDCClassifier(new[] { wrist });
             clsf.SetClasChan(wrist.Clas1, user.Channels.Single(c => c.Number == 2));
@@ -77,6 +82,26 @@ namespace Tests.CAPS_CMN
             PCELib.GetMatrix("DOF_CLASS_ID_MAP", out Matrix classes);
             DOF wrist = user.FindDOF(5);
             Assert.Equal(new double[] { wrist.Clas1.Number, wrist.Clas2.Number }, classes.ToArray().Take(2));
+        }
+
+        /// <summary>
+        /// DOFs with a classifier each and no transitions are parallel networks of their own.
+        /// </summary>
+        [Fact]
+        public void ParallelDOFsShareAClassOnlyWhenBothAreHandGrasps()
+        {
+            Action<int[]> configure = ids =>
+            {
+                User user = UserOf(ids);
+                foreach (int id in ids)
+                    user.CreateNewDCClassifier(new[] { user.FindDOF(id) });
+                PCEUtils.SetPCEConfig(user, true);
+            };
+            // Key Grip and Fine Pinch both open the hand.
+            configure(new[] { 8, 11 });
+            // Middle In/Out and a dummy grip share Middle Out.
+            Exception refused = Assert.Throws<Exception>(() => configure(new[] { 17, 19 }));
+            Assert.Equal("Two or more parrallel DOFs share the same Class.", refused.Message);
         }
 
         [Fact]

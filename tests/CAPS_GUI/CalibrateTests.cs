@@ -22,7 +22,7 @@ namespace Tests.CAPS_GUI
         }
 
         /// <summary>
-        /// The CALIBRATE tab of the TASKA profile with elbow, wrist rotation and key grip chosen, the
+        /// The CALIBRATE tab of the TASKA profile with elbow, wrist rotation, key and pinch grips chosen, the
         /// fast pace picked, then the capture delay and duration cut short to keep the test short.
         /// </summary>
         private static Selnorex_Calibrate Open(Screen screen)
@@ -36,6 +36,7 @@ namespace Tests.CAPS_GUI
             if (taska.CalibrateHandOpen)
                 Machine.Get<Button>(taska, "handOpen_btn").PerformClick();
             Machine.Get<Button>(taska, "keyGrip_btn").PerformClick();
+            Machine.Get<Button>(taska, "pinchGrip_btn").PerformClick();
             if (!taska.CalibrateElbowExtensionFlexion)
                 Machine.Get<Button>(taska, "elbowFE_btn").PerformClick();
             if (!taska.CalibrateWristPronationSupination)
@@ -98,14 +99,14 @@ namespace Tests.CAPS_GUI
                     Machine.Get<Button>(calibrate, "Calibrate_btn").PerformClick();
 
                     Assert.True(User.Current.PRClassifiers.Single().Trained);
-                    Assert.Equal(7, User.Current.PRClassifiers.Single().Clases.Count);
+                    Assert.Equal(8, User.Current.PRClassifiers.Single().Clases.Count);
                     string[] prompts = screen.Seen.Where(t => t.EndsWith("\n(recording...)")).ToArray();
-                    Assert.Equal(new[] { "Relax", "Elbow Up", "Elbow Down", "Rotate Palm Up", "Rotate Palm Down", "Hand Open", "Key Grip" }.OrderBy(t => t),
+                    Assert.Equal(new[] { "Relax", "Elbow Up", "Elbow Down", "Rotate Palm Up", "Rotate Palm Down", "Hand Open", "Key Grip", "Pinch Grip" }.OrderBy(t => t),
                         prompts.Select(t => t.Split('\n')[0]).OrderBy(t => t));
                     Assert.Equal("Relax\n(recording...)", prompts[0]);
                     screen.Until(() => screen.Seen.Contains("Calibration successful!"));
                     Assert.Contains("Calibration successful!", screen.Seen);
-                    foreach (string row in new[] { "elbowFlexCQI_btn", "elbowExtendCQI_btn", "wristPronateCQI_btn", "wristSupinateCQI_btn", "handOpenCQI_btn", "keyGripCQI_btn" })
+                    foreach (string row in new[] { "elbowFlexCQI_btn", "elbowExtendCQI_btn", "wristPronateCQI_btn", "wristSupinateCQI_btn", "handOpenCQI_btn", "keyGripCQI_btn", "pinchGripCQI_btn" })
                         Assert.Equal(5, Machine.Get<Button>(calibrate.taskaPanel, row).Tag);
                     Assert.False(SetupScreen.recalibrationRequired || calibrate.GUIFade_timer.Enabled);
                 }

@@ -111,10 +111,15 @@ namespace CAPS_CMN.Utils
             return dofs.ToArray();
         }
 
+        /// <summary>
+        /// Whether a DOF of one set shares a class with a DOF of the other. Two hand grasps share
+        /// their open class by design (grips of the one hand), so that pair is not counted.
+        /// </summary>
         public static bool DoDOFSetsShareClass(DOF[] dofs1, DOF[] dofs2)
         {
-            return dofs1.Any(a => dofs2.Any(b => a.Clas1.Equals(b.Clas1) || a.Clas1.Equals(b.Clas2)
-                || a.Clas2.Equals(b.Clas1) || a.Clas2.Equals(b.Clas2)));
+            return dofs1.Any(a => dofs2.Any(b => !(a.IsHandGrasp && b.IsHandGrasp)
+                && (a.Clas1.Equals(b.Clas1) || a.Clas1.Equals(b.Clas2)
+                || a.Clas2.Equals(b.Clas1) || a.Clas2.Equals(b.Clas2))));
         }
 
         /// <summary>

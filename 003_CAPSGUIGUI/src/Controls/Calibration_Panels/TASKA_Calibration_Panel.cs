@@ -995,6 +995,7 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
                 case "Tool Grip": indicator = mouseGripCQI_btn; break;
                 case "Point Grip": indicator = pointGripCQI_btn; break;
                 case "Hook Grip": indicator = chuckGripCQI_btn; break;
+                case "Fine Pinch":
                 case "Middle Out": indicator = pinchGripCQI_btn; break;
                 case "Middle In": indicator = powerGripCQI_btn; break;
                 case "Thumb Enclosed": indicator = activeIndexCQI_btn; break;
