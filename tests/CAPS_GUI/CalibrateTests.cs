@@ -109,6 +109,10 @@ namespace Tests.CAPS_GUI
                     foreach (string row in new[] { "elbowFlexCQI_btn", "elbowExtendCQI_btn", "wristPronateCQI_btn", "wristSupinateCQI_btn", "handOpenCQI_btn", "keyGripCQI_btn", "pinchGripCQI_btn" })
                         Assert.Equal(5, Machine.Get<Button>(calibrate.taskaPanel, row).Tag);
                     Assert.False(SetupScreen.recalibrationRequired || calibrate.GUIFade_timer.Enabled);
+                    // With no device panel, as for the hands that have none, the built-in grid shows them.
+                    calibrate.taskaPanel = null;
+                    typeof(Selnorex_Calibrate).GetMethod("showCalibrationQuality", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(calibrate, new object[] { User.Current.PRClassifiers.Single() });
+                    Assert.Equal(5, Machine.Get<Button>(calibrate, "keyGrip_CQI").Tag);
                 }
                 finally
                 {

@@ -296,6 +296,32 @@ namespace CAPS_GUI.GUI.Controls
         }
 
         /// <summary>
+        /// Gives a class's stars to the Quality property of its row: the relaxed class to Mode
+        /// Select's, chuck (and hook) grip to Hand Close, wrist adduction to Grip + and abduction
+        /// to Grip -, as the calibration prompt names them.
+        /// </summary>
+        public void updateQuality(string clasName, byte stars)
+        {
+            switch (clasName)
+            {
+                case "No Movement": RelaxedQuality = stars; break;
+                case "Humeral Rotation Out": HumeralRotationOutQuality = stars; break;
+                case "Humeral Rotation In": HumeralRotationInQuality = stars; break;
+                case "Elbow Flexion": ElbowFlexQuality = stars; break;
+                case "Elbow Extension": ElbowExtendQuality = stars; break;
+                case "Wrist Pronation": WristPronateQuality = stars; break;
+                case "Wrist Supination": WristSupinateQuality = stars; break;
+                case "Wrist Extension": WristExtendQuality = stars; break;
+                case "Wrist Flexion": WristFlexQuality = stars; break;
+                case "Chuck Grip":
+                case "Hook Grip": HandCloseQuality = stars; break;
+                case "Hand Open": HandOpenQuality = stars; break;
+                case "Wrist Adduction": ToggleGripsPositiveQuality = stars; break;
+                case "Wrist Abduction": ToggleGripsNegativeQuality = stars; break;
+            }
+        }
+
+        /// <summary>
         /// The controls must exist before any quality setter runs, because each setter draws on a
         /// button created here.
         /// </summary>
@@ -900,10 +926,11 @@ namespace CAPS_GUI.GUI.Controls
         /// <summary>
         /// Maps a quality of 0 to 5 onto the matching star image. The setters pass a byte, so
         /// values 6 to 255 can arrive. Those show a modal message box and leave the indicator's
-        /// previous image in place.
+        /// previous image in place. The count is kept in the indicator's Tag.
         /// </summary>
         private void updateStarValue(Button qualityIndicator, int stars)
         {
+            qualityIndicator.Tag = stars;
             switch (stars)
             {
                 case 0:

@@ -2758,12 +2758,13 @@ namespace CAPS_GUI.GUI.Panels
         /// <summary>
         /// Shows each trained class's quality, 0 to 5 stars: the share of the frames collected for
         /// it that the trained recognizer gives back to it (the engine's TEST_CONFUSION_MTRX, a row
-        /// per class collected and a column per class given, in the recognizer's class order).
+        /// per class collected and a column per class given, in the recognizer's class order), on
+        /// the device panel in use, else on the built-in grid.
         /// </summary>
         private void showCalibrationQuality(PatternRecognition patRec)
         {
             Matrix confusion;
-            if (this.taskaPanel == null || PCELib.GetMatrix("TEST_CONFUSION_MTRX", out confusion) != 0 || confusion.Rows != patRec.Clases.Count)
+            if (PCELib.GetMatrix("TEST_CONFUSION_MTRX", out confusion) != 0 || confusion.Rows != patRec.Clases.Count)
             {
                 return;
             }
@@ -2774,7 +2775,42 @@ namespace CAPS_GUI.GUI.Panels
                 {
                     collected += confusion[i, j];
                 }
-                this.taskaPanel.updateQuality(patRec.Clases[i].LongName, collected > 0 ? (int)Math.Round(5 * confusion[i, i] / collected) : 0);
+                string clasName = patRec.Clases[i].LongName;
+                int stars = collected > 0 ? (int)Math.Round(5 * confusion[i, i] / collected) : 0;
+                if (this.taskaPanel != null) this.taskaPanel.updateQuality(clasName, stars);
+                else if (this.vincentPanel != null) this.vincentPanel.updateQuality(clasName, (byte)stars);
+                else if (this.dekaPanel != null) this.dekaPanel.updateQuality(clasName, (byte)stars);
+                else if (this.bebionicPanel != null) this.bebionicPanel.updateQuality(clasName, stars);
+                else if (this.ilimbQuantumDigitalPanel != null) this.ilimbQuantumDigitalPanel.updateQuality(clasName, stars);
+                else this.updateQuality(clasName, stars);
+            }
+        }
+
+        /// <summary>
+        /// The built-in grid's quality indicator of a class, as updateGUIElementsWithCalibrated*
+        /// pairs them (chuck and hook grips share the chuck row), gets its stars and keeps the
+        /// count in its Tag. A class with no row (No Movement) is left out.
+        /// </summary>
+        private void updateQuality(string clasName, int stars)
+        {
+            Button indicator = null;
+            switch (clasName)
+            {
+                case "Elbow Flexion": indicator = elbowFlex_CQI; break;
+                case "Elbow Extension": indicator = elbowExtend_CQI; break;
+                case "Wrist Flexion": indicator = wristFlex_CQI; break;
+                case "Wrist Extension": indicator = wristExtend_CQI; break;
+                case "Wrist Pronation": indicator = wristPronate_CQI; break;
+                case "Wrist Supination": indicator = wristSupinate_CQI; break;
+                case "Hand Open": indicator = handOpen_CQI; break;
+                case "Key Grip": indicator = keyGrip_CQI; break;
+                case "Chuck Grip":
+                case "Hook Grip": indicator = chuckGrip_CQI; break;
+            }
+            if (indicator != null)
+            {
+                indicator.Tag = stars;
+                indicator.BackgroundImage = (Image)Resources.ResourceManager.GetObject("_" + stars + "_Stars");
             }
         }
 

@@ -468,6 +468,35 @@ public partial class Vincent_Calibration_Panel : UserControl
         }
     }
 
+    /// <summary>
+    /// Gives a class's stars to the Quality property of the row that
+    /// updateActiveForCalibrationList pairs with its name (Key Grip the Lateral row, Power Grip
+    /// the Tap row, ...; Chuck Grip shares the Cylindrical row with Hook Grip, and Fine Pinch the
+    /// Pinch row with Middle Out, as the calibrate screen activates them).
+    /// </summary>
+    public void updateQuality(string clasName, byte stars)
+    {
+        switch (clasName)
+        {
+            case "No Movement": RelaxedQuality = stars; break;
+            case "Elbow Flexion": ElbowFlexQuality = stars; break;
+            case "Elbow Extension": ElbowExtendQuality = stars; break;
+            case "Wrist Pronation": WristPronateQuality = stars; break;
+            case "Wrist Supination": WristSupinateQuality = stars; break;
+            case "Hand Open": HandOpenQuality = stars; break;
+            case "Key Grip": LateralGripQuality = stars; break;
+            case "Power Grip": TapGripQuality = stars; break;
+            case "Tool Grip": MouseGripQuality = stars; break;
+            case "Point Grip": CupholderGripQuality = stars; break;
+            case "Chuck Grip":
+            case "Hook Grip": CylindricalGripQuality = stars; break;
+            case "Fine Pinch":
+            case "Middle Out": PinchGripQuality = stars; break;
+            case "Middle In": PowerGripQuality = stars; break;
+            case "Thumb Enclosed": IndexGripQuality = stars; break;
+        }
+    }
+
     public Vincent_Calibration_Panel()
     {
         InitializeComponent();
@@ -893,10 +922,12 @@ public partial class Vincent_Calibration_Panel : UserControl
 
     /// <summary>
     /// stars must be 0 to 5. Other values leave the current image in place and show a message box,
-    /// so an out-of-range quality is reported rather than drawn.
+    /// so an out-of-range quality is reported rather than drawn. The count is kept in the
+    /// indicator's Tag.
     /// </summary>
     private void updateStarValue(Button qualityIndicator, int stars)
     {
+        qualityIndicator.Tag = stars;
         switch (stars)
         {
             case 0: qualityIndicator.BackgroundImage = CAPS_GUI.Properties.Resources._0_Stars; break;

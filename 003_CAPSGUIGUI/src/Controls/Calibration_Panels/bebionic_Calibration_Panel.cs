@@ -833,6 +833,41 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
 
 
         /// <summary>
+        /// Shows a class's stars on the row that updateActiveForCalibrationList pairs with its
+        /// name (Power Grip the Column row, Tool Grip the Mouse row, ...; Chuck Grip shares the
+        /// Chuck row with Hook Grip, and Fine Pinch the Pinch row with Middle Out, as the
+        /// calibrate screen activates them), and keeps the count in the indicator's Tag. A class
+        /// with no row (No Movement) is left out.
+        /// </summary>
+        public void updateQuality(string clasName, int stars)
+        {
+            Button indicator = null;
+            switch (clasName)
+            {
+                case "Elbow Flexion": indicator = elbowFlexCQI_btn; break;
+                case "Elbow Extension": indicator = elbowExtendCQI_btn; break;
+                case "Wrist Pronation": indicator = wristPronateCQI_btn; break;
+                case "Wrist Supination": indicator = wristSupinateCQI_btn; break;
+                case "Hand Open": indicator = handOpenCQI_btn; break;
+                case "Key Grip": indicator = keyGripCQI_btn; break;
+                case "Power Grip": indicator = columnGripCQI_btn; break;
+                case "Tool Grip": indicator = mouseGripCQI_btn; break;
+                case "Point Grip": indicator = pointGripCQI_btn; break;
+                case "Chuck Grip":
+                case "Hook Grip": indicator = chuckGripCQI_btn; break;
+                case "Fine Pinch":
+                case "Middle Out": indicator = pinchGripCQI_btn; break;
+                case "Middle In": indicator = powerGripCQI_btn; break;
+                case "Thumb Enclosed": indicator = activeIndexCQI_btn; break;
+            }
+            if (indicator != null)
+            {
+                indicator.Tag = stars;
+                updateStarValue(indicator, stars);
+            }
+        }
+
+        /// <summary>
         /// Set the star count on the quality indicator box.
         /// </summary>
         private void updateStarValue(Button qualityIndicator, int stars)

@@ -832,6 +832,44 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
         }
 
         /// <summary>
+        /// Shows a class's stars on the row that updateActiveForCalibrationList pairs with its
+        /// name (Key Grip the Lateral row, Chuck Grip Standard Chuck Closed, Power Grip Normal
+        /// Close, Fine Pinch Thumb Precision Pinch Opened, Tool Grip Standard Chuck Opened, Point
+        /// Grip Index Point, Hook Grip Thumb Precision Pinch Closed, Thumb Enclosed Thumb Park
+        /// Continuous, the wrist or hip flex/ext classes Gesture Control), and keeps the count in
+        /// the indicator's Tag. A class with no row (No Movement) is left out.
+        /// </summary>
+        public void updateQuality(string clasName, int stars)
+        {
+            Button indicator = null;
+            switch (clasName)
+            {
+                case "Elbow Flexion": indicator = elbowFlexCQI_btn; break;
+                case "Elbow Extension": indicator = elbowExtendCQI_btn; break;
+                case "Wrist Pronation": indicator = wristPronateCQI_btn; break;
+                case "Wrist Supination": indicator = wristSupinateCQI_btn; break;
+                case "Hand Open": indicator = handOpenCQI_btn; break;
+                case "Key Grip": indicator = keyGripCQI_btn; break;
+                case "Chuck Grip": indicator = columnGripCQI_btn; break;
+                case "Power Grip": indicator = mouseGripCQI_btn; break;
+                case "Fine Pinch": indicator = pointGripCQI_btn; break;
+                case "Tool Grip": indicator = chuckGripCQI_btn; break;
+                case "Point Grip": indicator = pinchGripCQI_btn; break;
+                case "Hook Grip": indicator = powerGripCQI_btn; break;
+                case "Thumb Enclosed": indicator = activeIndexCQI_btn; break;
+                case "Wrist Flexion":
+                case "Wrist Extension":
+                case "Hip Flexion":
+                case "Hip Extension": indicator = gestureControlCQI_btn; break;
+            }
+            if (indicator != null)
+            {
+                indicator.Tag = stars;
+                indicator.BackgroundImage = (Image)Resources.ResourceManager.GetObject("_" + stars + "_Stars");
+            }
+        }
+
+        /// <summary>
         /// Height follows width at a fixed ratio. For example, a width of 284 gives 284 × 1.59 =
         /// 451.56, which the cast truncates to 451.
         /// </summary>
