@@ -85,6 +85,7 @@ namespace Body3D
         {
             if (m_node != null)
             {
+                m_node.Orientation = Quaternion.IDENTITY;
                 m_node.Pitch(new Degree(rx));
                 m_node.Yaw(new Degree(ry));
                 m_node.Roll(new Degree(rz));
@@ -94,7 +95,7 @@ namespace Body3D
         public void SetScale(float sx,float sy,float sz)
         {
             if (m_node != null)
-                m_node.Scale(new Vector3(sx, sy, sz));
+                m_node.SetScale(new Vector3(sx, sy, sz));
         }
 
         public void SetParent(SceneNode parent)

@@ -40,7 +40,7 @@ namespace Mogre
             return child;
         }
 
-        public void Scale(Vector3 scale) { m_scale = m_scale * scale; }
+        public void SetScale(Vector3 scale) { m_scale = scale; }
 
         public void Translate(Vector3 d, TransformSpace relative_to = TransformSpace.TS_PARENT)
         {
