@@ -21,17 +21,14 @@ namespace Body3D {
         }
 
         /// <summary>
-        /// Places the host 10 right and 50 down from the foreground window, at 70% of the new width
+        /// Places the host 10 right and 50 down within its parent, at 70% of the new width
         /// and the full new height, without repaint.
         /// </summary>
         protected override void OnRenderSizeChanged(SizeChangedInfo sizeInfo) {
             base.OnRenderSizeChanged(sizeInfo);
 
-            var hwnd_active = GetForegroundWindow();
-            var rect = new RECT();
-            GetWindowRect(hwnd_active, ref rect);
-
-            MoveWindow(m_hwnd_host, rect.left + 10, rect.top + 50,
+            // A child window is positioned in its parent's client coordinates.
+            MoveWindow(m_hwnd_host, 10, 50,
                 (int) (sizeInfo.NewSize.Width * 0.7), (int) sizeInfo.NewSize.Height, false);
         }
 
