@@ -73,7 +73,7 @@ namespace Body3D
             }
             else
             {
-                DetachRenderTarget(false, true);
+                DetachRenderTarget(true, true);
             }
         }
 
