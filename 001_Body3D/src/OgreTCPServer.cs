@@ -26,9 +26,31 @@ namespace Body3D
 
         private void AcceptTcpClientCallback(IAsyncResult result)
         {
-            TcpClient client = m_server.EndAcceptTcpClient(result);
-            HandleTcpClient(client);
-            BeginAccept();
+            TcpListener listener = (TcpListener)result.AsyncState;
+            try
+            {
+                TcpClient client = listener.EndAcceptTcpClient(result);
+                try
+                {
+                    HandleTcpClient(client);
+                }
+                catch (Exception)
+                {
+                    client.Close();
+                }
+            }
+            catch (Exception)
+            {
+            }
+            if (listener != m_server)
+                return;
+            try
+            {
+                BeginAccept();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         protected void BeginAccept()
