@@ -122,6 +122,12 @@ namespace CAPS_GUI.GUI.Controls
         }
 
 
+        protected override void OnResize(System.EventArgs e)
+        {
+            base.OnResize(e);
+            MakeBatteryPath();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
