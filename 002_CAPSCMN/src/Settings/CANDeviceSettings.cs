@@ -83,6 +83,7 @@ namespace CAPS_CMN.Settings
                    if (dev.SampRate > maxSampRate)
                    {
                        maxSampRate = dev.SampRate;
+                       triggerNID = -1;
                        foreach (CANSubDevice subDev in dev.Feeds)
                        {
                            // see that CAN sub device that has the highest NID
