@@ -1139,8 +1139,8 @@ namespace CAPS_CMN.Settings
             {
                 t = ChannelType.VirtualSwitchClass;
             }
-            // Move events get channel type VirtualSwitchClass but a channel number equal to
-            // clas.Number. GetVirtualChanForClas looks move events up at number plus 200.
+            // Channel.Number adds 200 to a VirtualSwitchClass channel and 250 to a
+            // VirtualCustomClass one, the numbers GetVirtualChanForClas looks them up at.
             Channel chan = new Channel(clas.Number, clas.LongName, clas.ShortName, t);
 
             chan.InputGain = AppSettings.Current.DefaultPrInputGain;
@@ -1198,6 +1198,8 @@ namespace CAPS_CMN.Settings
             if (swtClsf != null)
             {
                 RemoveClassifier(swtClsf);
+                if (classifiers.Contains(swtClsf))
+                    RemoveClassifier(swtClsf);
 
                 //remove now the move event also
                 removeMoveEvent((MoveEvent)swtEvt.Clas2);
@@ -1334,7 +1336,8 @@ namespace CAPS_CMN.Settings
                     }
                     continue;
                 }
-                else if (chan.ChanType == ChannelType.Virtual && clas.Number == chan.Number)
+                else if ((chan.ChanType == ChannelType.Virtual && clas.Number == chan.Number) ||
+                         (chan.ChanType == ChannelType.VirtualCustomClass && clas.Number + 250 == chan.Number))
                 {
                     return chan;
                 }
