@@ -160,8 +160,8 @@ namespace CAPS_CMN.Structures
             else
             {
                 sb.Append(base.ToString(delimiter));
-                // Efficiency is written only for SUCCESS rows. Without a status row, a bare
-                // delimiter fills the column.
+                // Efficiency is written only for SUCCESS rows. Other rows get a bare delimiter in
+                // its column.
                 if (statusRow)
                 {
                     if (status.Equals("SUCCESS"))
@@ -169,6 +169,8 @@ namespace CAPS_CMN.Structures
                         sb.Append(dynamicEff.ToString("F2"));
                         sb.Append(delimiter);
                     }
+                    else
+                        sb.Append(delimiter);
                 }
                 else
                     sb.Append(delimiter);

@@ -200,13 +200,15 @@ namespace CAPS_CMN.Structures
                 data.Append(base.ToString(delimiter));
             }
 
-            // Path efficiency appears only on SUCCESS status rows. Other status rows add no
-            // delimiter here, so later columns shift relative to frame rows.
+            // Path efficiency appears only on SUCCESS status rows. Other rows get a bare
+            // delimiter in its column.
             if (statusRow) {
                 if (status.Equals("SUCCESS")) {
                     data.Append(pathEfficiency.ToString("F2"));
                     data.Append(delimiter);
                 }
+                else
+                    data.Append(delimiter);
             }
             else {
                 data.Append(delimiter);
