@@ -17,14 +17,16 @@ namespace CAPS_CMN.Structures
         public override double[,] GetData()
         {
             int ret = ZENREMEX.PCELib.GetMatrix("FDOF_ACT", out fDofAct);
-            for( int cIdx = 0; cIdx != fDofAct.Cols; cIdx++ ) {
-                int dofNum = Utils.PCEUtils.GetDOFNumberFromActColIdx(cIdx);
-                // Each column is divided by its DOF scaling factor before the read status is
-                // checked.
-                fDofAct[0, cIdx] /= Settings.DOFDef.DOFInfoList[dofNum].ScalingFactor;
-            }
             if (ret != 0) {
                 return null;
+            }
+            for( int cIdx = 0; cIdx != fDofAct.Cols; cIdx++ ) {
+                int dofNum = Utils.PCEUtils.GetDOFNumberFromActColIdx(cIdx);
+                // Each column is divided by its DOF scaling factor after the read status is
+                // checked.
+                if( dofNum >= 0 ) {
+                    fDofAct[0, cIdx] /= Settings.DOFDef.DOFInfoList[dofNum].ScalingFactor;
+                }
             }
 
             return fDofAct.ToDblArray(true);
