@@ -176,7 +176,9 @@ namespace CAPS_CMN.Structures
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Equals ignores order and can match lists holding repeats, so only the count is
+            // stable across equal combinations.
+            return this.Count;
         }
         /// <summary>
         /// Produces text such as "{ 0:A 1:B }" from the short names, indexed from zero.
