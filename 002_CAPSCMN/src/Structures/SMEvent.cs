@@ -74,8 +74,10 @@ namespace CAPS_CMN.Structures
                         break;
                     case 4:
                     case 5:
-                        // AND and OR get the same two slots as the comparisons. AddSubEvent later
-                        // rebuilds the list to one parameter per subevent.
+                        // With subevents, AND and OR get one SubId parameter per subevent.
+                        if (SubEventCount > 0) { SetSubEventParams(); break; }
+                        // Without subevents, AND and OR get the same two slots as the comparisons.
+                        // AddSubEvent later rebuilds the list to one parameter per subevent.
                         TrimList(paramList, 2);
                         this[0].Description = "Input 1";
                         this[0].ParamType = SMEventInputType.ChanMV.Id;
@@ -329,6 +331,22 @@ namespace CAPS_CMN.Structures
             while (list.Count < count) list.Add(new SMInputParam());
         }
         /// <summary>
+        /// Rebuilds the parameter list so that slot i refers to subevent i.
+        /// </summary>
+        private void SetSubEventParams()
+        {
+            paramList.Clear();
+            for (int i = 0; i < SubEventCount; i++)
+            {
+                SMInputParam set = new SMInputParam("Input" + (i + 1).ToString());
+                set.Gain = 1;
+                set.Threshold = 0;
+                set.ParamNum = subEvents[i].Number;
+                set.ParamType = SMEventInputType.SubId.Id;
+                paramList.Add(set);
+            }
+        }
+        /// <summary>
         /// Changes the Number/ID of this event. You should only
         /// use this method to change the ID.
         /// </summary>
@@ -403,9 +421,10 @@ namespace CAPS_CMN.Structures
             if (subEvents.Remove(subEvt))
             {
                 // When the last subevent is removed the event goes back to a plain comparison,
-                // which also resets its parameters. The SubId parameters of the remaining
-                // subevents are not renumbered here.
+                // which also resets its parameters. Otherwise the SubId parameters are rebuilt
+                // from the remaining subevents.
                 if (subEvents.Count == 0) FunctionCode = SMEventFuncCodes.GreaterThan.FunctionCode;
+                else SetSubEventParams();
 
                 if (SubEventsListChanged != null) SubEventsListChanged(this, EventArgs.Empty);
                 return true;
