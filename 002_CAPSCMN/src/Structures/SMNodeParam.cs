@@ -527,7 +527,7 @@ namespace CAPS_CMN.Structures
                     if (g == 0 || pg == 0 || pp == 0) return false;
 
                     //simplified version
-                    param.Threshold = -((((val - Offset) / g)) / (pg * pp));
+                    param.Threshold = (pp * pg) - ((val - Offset) / g);
                     
                     break;
             }
