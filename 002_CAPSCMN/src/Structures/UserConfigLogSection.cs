@@ -88,10 +88,10 @@ namespace CAPS_CMN.Structures {
                 this[i, 3] = "Window Size_votes";
                 i++;
 
-                // This product multiplies two millisecond values derived from the sample rate.
-                this[i, 2] = (MiscUtils.SamplesToMillisecs(User.Current.PceSettings.MvWindow, User.Current.PceSettings.SampFreq) 
+                // Window in ms is votes times frame increment.
+                this[i, 2] = (User.Current.PceSettings.MvWindow 
                     * MiscUtils.SamplesToMillisecs(User.Current.PceSettings.FrameInc, User.Current.PceSettings.SampFreq)).ToString();
-                this[i, 3] = MiscUtils.SamplesToMillisecs(User.Current.PceSettings.MvWindow, User.Current.PceSettings.SampFreq).ToString();
+                this[i, 3] = User.Current.PceSettings.MvWindow.ToString();
                 i++;
             }
             if (User.Current.PceSettings.GsEnable) {
