@@ -175,10 +175,11 @@ namespace CAPS_CMN.Utils
         private void restart()
         {
             StopMonitor();
-            // This polls until the worker's final block has cleared workerWorking, and only then
-            // starts a new run.
-            while (Capturing)
+            // This polls until the worker's final block has cleared workerWorking and the worker
+            // has completed, and only then starts a new run.
+            while (Capturing || bgWorker.IsBusy)
             {
+                Application.DoEvents();
                 Thread.Sleep(10);
             }
             // Pumping pending messages here lets the queued S_FINAL handling close the stopping
