@@ -1777,15 +1777,19 @@ namespace CAPS_CMN.Utils
                 return;
             }
 
-            int dofClsfMapIdx = GetDofClsfMapIdx(clsf.Number);
+            bool isSwt = clsf is SwtClassifier;
+            int dofClsfMapIdx = isSwt ? GetSwtClsfMapIdx(clsf.Number) : GetDofClsfMapIdx(clsf.Number);
+            string pceVar = isSwt ? "SWITCH_CNTL" : "XFR_CNTL";
+            if (dofClsfMapIdx < 0) {
+                return;
+            }
 
             Matrix clsfCntlMtrx = new PCEXfrCntlIn();
-            GetMatrix("XFR_CNTL", out clsfCntlMtrx);
+            GetMatrix(pceVar, out clsfCntlMtrx);
 
-            // IndexOf returns -1 for a DOF not in the classifier, and a classifier missing from
-            // the map gives -1 as well.
+            // IndexOf returns -1 for a DOF not in the classifier.
             setXferCntlDOF(clsf, dofClsfMapIdx, dof, clsf.DOFs.IndexOf(dof), (PCEXfrCntlIn)clsfCntlMtrx);
-            SetMatrix("XFR_CNTL", clsfCntlMtrx);
+            SetMatrix(pceVar, clsfCntlMtrx);
 
         }
         #endregion
