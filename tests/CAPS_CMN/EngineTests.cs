@@ -104,6 +104,22 @@ namespace Tests.CAPS_CMN
             Assert.Equal("Two or more parrallel DOFs share the same Class.", refused.Message);
         }
 
+        /// <summary>
+        /// A transition from a DOF back to itself, as the first one, makes one network of that DOF.
+        /// </summary>
+        [Fact]
+        public void ATransitionBackToItsOwnDOFIsSetUp()
+        {
+            User user = UserOf(5);
+            DOF wrist = user.FindDOF(5);
+            user.CreateNewDCClassifier(new[] { wrist });
+            SwitchEvent toggle = (SwitchEvent)user.CreateNewEvent("Toggle");
+            Channel[] sites = user.Channels.Where(c => c.Number == 2 || c.Number == 3).ToArray();
+            user.Classifiers.OfType<SwtClassifier>().Single().SetClasChan(toggle.Clas2, sites);
+            user.CreateNewTransition(wrist, wrist, toggle, false, out bool exists);
+            Assert.True(PCEUtils.SetPCEConfig(user, true));
+        }
+
         [Fact]
         public void SyncWithRunningEngineTakesItsSettings()
         {

@@ -141,7 +141,7 @@ namespace CAPS_CMN.Utils
                     edgeTable.Add(start, fromEdges);
                 }
 
-                if (toEdges == null)
+                if (toEdges == null && !edgeTable.TryGetValue(end, out toEdges))
                 {
                     toEdges = new List<Element>();
                     edgeTable.Add(end, toEdges);
