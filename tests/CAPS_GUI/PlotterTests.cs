@@ -54,6 +54,11 @@ namespace Tests.CAPS_GUI
                         }
                         for (int ch = 0; ch < 4; ch++)
                             clasfr[ch, 0] = 1;
+                        // Each classifier channel's features score clipping EMG (class 5) highest.
+                        Matrix feat = new Matrix(MatrixType.DOUBLE, 1, 40, 0.0);
+                        for (int col = 6; col < 40; col += 10)
+                            feat[0, col] = 3;
+                        PCELib.SetMatrix("FEAT_DATA", feat);
                         PCELib.SetMatrix("HP_DATA", hp);
                         PCELib.SetMatrix("CLASFR_CHAN", clasfr);
                         CANDeviceSettings.CurrentCANInDev.GetChannel(2, out nid).InputGain = 5;
