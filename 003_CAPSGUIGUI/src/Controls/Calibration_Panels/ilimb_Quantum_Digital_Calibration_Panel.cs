@@ -310,9 +310,8 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
 
         #region Dynamic Sizing
         /// <summary>
-        /// Hides the elbow checkbox when the elbow is disabled and greys its labels, but keeps both
-        /// elbow quality indicators visible. The rows are filled from the user's DOFs only after
-        /// that.
+        /// Hides the elbow checkbox and both elbow quality indicators when the elbow is disabled
+        /// and greys its labels. The rows are filled from the user's DOFs only after that.
         /// </summary>
         private void ilimb_Quantum_Digital_Calibration_Panel_Load(object sender, EventArgs e)
         {
@@ -322,8 +321,8 @@ namespace CAPS_GUI.GUI.Controls.Calibration_Panels
                 elbowExtend_lbl.ForeColor = GUI_Settings.disabledTextColor;
                 elbowFlex_lbl.ForeColor = GUI_Settings.disabledTextColor;
 
-                elbowExtendCQI_btn.Visible = true;
-                elbowFlexCQI_btn.Visible = true;
+                elbowExtendCQI_btn.Visible = false;
+                elbowFlexCQI_btn.Visible = false;
             }
 
             updateActiveForCalibrationList();
