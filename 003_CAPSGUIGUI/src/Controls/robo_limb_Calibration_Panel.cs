@@ -281,7 +281,7 @@ namespace CAPS_GUI.GUI.Controls
             this.roboLimb_panel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.roboLimb_panel.Size = new System.Drawing.Size(284, 332);
             this.roboLimb_panel.TabIndex = 79;
-            this.roboLimb_panel.Visible = false;
+            this.roboLimb_panel.Visible = true;
             // 
             // keyGrip_btn
             // 
@@ -300,6 +300,9 @@ namespace CAPS_GUI.GUI.Controls
             this.keyGrip_btn.TabIndex = 99;
             this.keyGrip_btn.Tag = "Key Grip";
             this.keyGrip_btn.UseVisualStyleBackColor = false;
+            this.keyGrip_btn.Click += new System.EventHandler(this.dofItem_Click);
+            this.keyGrip_btn.MouseEnter += new System.EventHandler(this.dofItem_MouseEnter);
+            this.keyGrip_btn.MouseLeave += new System.EventHandler(this.dofItem_MouseLeave);
             // 
             // quality_lbl
             // 
