@@ -252,7 +252,7 @@ namespace CAPS_GUI.GUI.Controls
             this.roboLimb_panel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 18.1F));
             this.roboLimb_panel.Size = new System.Drawing.Size(284, 274);
             this.roboLimb_panel.TabIndex = 55;
-            this.roboLimb_panel.Visible = false;
+            this.roboLimb_panel.Visible = true;
 
             // roboLimb_lbl
             this.roboLimb_lbl.AutoSize = true;
@@ -449,6 +449,8 @@ namespace CAPS_GUI.GUI.Controls
             this.Controls.Add(this.roboLimb_panel);
             this.Name = "robo_limb_Controls_Panel";
             this.Size = new System.Drawing.Size(284, 274);
+            this.VisibleChanged += new System.EventHandler(this.robo_limb_Controls_Panel_VisibleChanged);
+            this.Resize += new System.EventHandler(this.robo_limb_Controls_Panel_Resize);
             this.roboLimb_panel.ResumeLayout(false);
             this.roboLimb_panel.PerformLayout();
             this.ResumeLayout(false);
