@@ -215,9 +215,12 @@ namespace CAPS_GUI.GUI.Forms
                                         {
                                             training_class = "Activate Gesture Control";
                                         }
-                                        else if (OnVRMoveRequest != null)
+                                        else
                                         {
-                                            OnVRMoveRequest("Wrist Flex");
+                                            if (OnVRMoveRequest != null)
+                                            {
+                                                OnVRMoveRequest("Wrist Flex");
+                                            }
                                             training_class = "Flex Wrist In";
                                         }
                                         break;
@@ -228,9 +231,12 @@ namespace CAPS_GUI.GUI.Forms
                                         {
                                             training_class = "Activate Gesture Control";
                                         }
-                                        else if (OnVRMoveRequest != null)
+                                        else
                                         {
-                                            OnVRMoveRequest("Wrist Extend");
+                                            if (OnVRMoveRequest != null)
+                                            {
+                                                OnVRMoveRequest("Wrist Extend");
+                                            }
                                             training_class = "Extend Wrist Out";
                                         }
                                         break;
