@@ -249,7 +249,7 @@ namespace CAPS_GUI.GUI.Forms
             }
             catch
             {
-                Directory.Delete(clinicianAssistantPath);
+                Directory.Delete(clinicianAssistantPath, true);
                 Directory.Delete(zipFilePath);
 
                 SELNOREX_MessageBox.Show("Please call Zenmetra at\n555.010.0199\nfor assistance.", 7500);
