@@ -27,14 +27,23 @@ namespace CAPS_GUI.GUI.Panels
         }
         public void ShowForm()
         {
-            if (instance == null)
+            if (instance == null || instance.IsDisposed)
             {
                 instance = new PSD();
+                Form host = new Form();
+                instance.Dock = DockStyle.Fill;
+                host.Controls.Add(instance);
                 instance.Show();
+                host.Show();
             }
             else
             {
                 instance.BringToFront();
+                Form host = instance.FindForm();
+                if (host != null)
+                {
+                    host.Activate();
+                }
             }
         }
         // append the PSD to the chart
