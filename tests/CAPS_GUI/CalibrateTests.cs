@@ -95,10 +95,14 @@ namespace Tests.CAPS_GUI
                     Selnorex_Calibrate calibrate = Open(screen);
                     Assert.True(SetupScreen.recalibrationRequired && calibrate.GUIFade_timer.Enabled);
 
+                    // Two classifiers of an earlier setup: the calibration replaces them.
+                    User.Current.CreateNewDCClassifier(new[] { User.Current.FindDOF(5) });
+                    User.Current.CreateNewDCClassifier(new[] { User.Current.FindDOF(9) });
                     user = Follow(prompt => { });
                     Machine.Get<Button>(calibrate, "Calibrate_btn").PerformClick();
 
                     Assert.True(User.Current.PRClassifiers.Single().Trained);
+                    Assert.Same(User.Current.PRClassifiers.Single(), User.Current.Classifiers.Single().PatternRec);
                     Assert.Equal(8, User.Current.PRClassifiers.Single().Clases.Count);
                     string[] prompts = screen.Seen.Where(t => t.EndsWith("\n(recording...)")).ToArray();
                     Assert.Equal(new[] { "Relax", "Elbow Up", "Elbow Down", "Rotate Palm Up", "Rotate Palm Down", "Hand Open", "Key Grip", "Pinch Grip" }.OrderBy(t => t),

@@ -154,8 +154,6 @@ namespace CAPS_GUI.GUI.Panels
         /// </summary>
         private void Selnorex_Calibrate_Load(object sender, EventArgs e)
         {
-            this.Dock = DockStyle.Fill;
-
             if (SetupScreen.beBionicHandEnabled)
             {
                 bebionicPanel = new bebionic_Calibration_Panel();
@@ -200,6 +198,8 @@ namespace CAPS_GUI.GUI.Panels
                 this.movements_panel.Enabled = true;
                 this.movements_panel.Visible = true;
             }
+
+            this.Dock = DockStyle.Fill;
 
             //LAYOUT HACK FOR ELBOW LOCKING
             if(SetupScreen.elbowLockEnabled)
@@ -648,7 +648,7 @@ namespace CAPS_GUI.GUI.Panels
                 {
                     // Every existing classifier is removed, and the DOFs of each removed
                     // classifier are made active again. If a removal fails, the click ends here.
-                    for (int i = 0; i < User.Current.Classifiers.Length; i++)
+                    for (int i = User.Current.Classifiers.Length - 1; i >= 0; i--)
                     {
                         tempClass = User.Current.Classifiers[i];
                         tempDofs = ((DOFClassifier)tempClass).DOFArray;
