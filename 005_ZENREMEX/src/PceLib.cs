@@ -658,7 +658,7 @@ namespace ZENREMEX
 				try
 				{
 					// Unlike the other methods, the remote lock here is taken inside the try, so
-					// the finally Close and Exit also run after a failed Open.
+					// the finally Exit also runs after a failed Open.
 					System.Threading.Monitor.Enter(remotePCEAccessLock);
 					ret = PCELib.Open();
 					if(ret != 0)
@@ -670,7 +670,8 @@ namespace ZENREMEX
 				}
 				finally
 				{
-					PCELib.Close();
+					if(ret == 0)
+						PCELib.Close();
 					System.Threading.Monitor.Exit(remotePCEAccessLock);
 				}
 			}
@@ -733,6 +734,7 @@ namespace ZENREMEX
 			unsafe
 			{
 				sbyte * id = null;
+				bool opened = false;
 
                 try
                 {
@@ -745,15 +747,16 @@ namespace ZENREMEX
                     // "could not ask".
                     if(PCELib.Open() != 0)
                         return false;
+                    opened = true;
 
                     IntPtr varIdPtr = Marshal.StringToHGlobalAnsi(vId);
                     id = (sbyte*) varIdPtr.ToPointer();
                     short lockStat = Module1.PCEGetVarLockState(id);
 
-                    // The variable counts as locked only if its lock state shares at least one bit
-                    // with this client's lock code. Bits held only by other holders read as
+                    // The variable counts as locked only if its lock state has at least one bit
+                    // outside this client's lock code. Bits held only by this client read as
                     // unlocked.
-                    if ((Module1.myPCELockCode & lockStat) == 0)
+                    if ((lockStat & ~Module1.myPCELockCode) == 0)
                         return false;
                     return true;
                 }
@@ -764,7 +767,8 @@ namespace ZENREMEX
                     if (id != null)
                         Marshal.FreeHGlobal((IntPtr)id);
 
-                    PCELib.Close();
+                    if (opened)
+                        PCELib.Close();
 
                     if (Module1.RemotePCE != 0)
                     {
