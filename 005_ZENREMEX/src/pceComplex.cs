@@ -490,7 +490,7 @@ namespace ZENREMEX
         {
             // The cell holds seconds, because the setter stores milliseconds / 1000. This getter
             // returns milliseconds.
-            return (int)(((double*)getXfrCntl(clsfIdx))[3]) * 1000;
+            return (int)Math.Round(((double*)getXfrCntl(clsfIdx))[3] * 1000);
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace ZENREMEX
         public unsafe int GetOnThreshToTriggerTime(int clsfIdx)
         {
             // Like the armed time, the cell holds seconds and the getter returns milliseconds.
-            return (int)(((double*)getXfrCntl(clsfIdx))[4]) * 1000;
+            return (int)Math.Round(((double*)getXfrCntl(clsfIdx))[4] * 1000);
         }
 
         /// <summary>
