@@ -244,8 +244,6 @@ namespace CAPS_CMN.Utils
 
         #region Event Handlers
 
-        //PCE-20078_Stop call from Capture program results in an error with Error: Cannot return values during Disconfiguration
-        //PCE-20057_Multiple invocations of PCEMonitor_PCENotResponding() resulting in dreaded Xstream Dev-error-box-on-box-on-box
         private void commTimeoutTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             commTimedout = true;
@@ -297,7 +295,6 @@ namespace CAPS_CMN.Utils
                     PCEUtils.GetDouble("MANUAL_MOTOR_CNTL", out manualMotors);
                     if (manualMotors != 0)
                     {
-                    ////PCE-20020 Start is allowed evenwhen manual motor mode is enabled
                         if (MessageBox.Show("Cannot start when motors are in manual mode. Would you like to disable manual mode?", "Starting",
                                 MessageBoxButtons.YesNo) == DialogResult.No)
                         {
