@@ -335,15 +335,24 @@ namespace CAPS_CMN.Structures
         /// </summary>
         private void SetSubEventParams()
         {
-            paramList.Clear();
-            for (int i = 0; i < SubEventCount; i++)
+            // if the list is empty, create the required inputs
+            if (ParamCount != SubEventCount)
             {
-                SMInputParam set = new SMInputParam("Input" + (i + 1).ToString());
+                // The list is rebuilt whenever its length differs from the subevent count.
+                paramList.Clear();
+                for (int i = 0; i < SubEventCount; i++) paramList.Add(new SMInputParam("Input" + (i + 1).ToString()));
+            }
+
+            // set up the parameters
+            int ctr = 0;
+            // Slot i refers to subevent i by its number. Gain 1 and threshold 0 are the fixed
+            // values that SMInputParam reports for SubId parameters anyway.
+            foreach (SMInputParam set in ParamList)
+            {
                 set.Gain = 1;
                 set.Threshold = 0;
-                set.ParamNum = subEvents[i].Number;
+                set.ParamNum = subEvents[ctr++].Number;
                 set.ParamType = SMEventInputType.SubId.Id;
-                paramList.Add(set);
             }
         }
         /// <summary>
@@ -384,27 +393,7 @@ namespace CAPS_CMN.Structures
             if (FunctionCode != SMEventFuncCodes.And.FunctionCode && FunctionCode != SMEventFuncCodes.Or.FunctionCode)
                 FunctionCode = SMEventFuncCodes.And.FunctionCode;
 
-            // if the list is empty, create the required inputs
-            if (ParamCount != SubEventCount)
-            {
-                // The list is rebuilt whenever its length differs from the subevent count. The
-                // FunctionCode change above leaves two slots, which need rebuilding unless there
-                // are exactly two subevents.
-                paramList.Clear();
-                for (int i = 0; i < SubEventCount; i++) paramList.Add(new SMInputParam("Input" + (i + 1).ToString()));
-            }
-
-            // set up the parameters
-            int ctr = 0;
-            // Slot i refers to subevent i by its number. Gain 1 and threshold 0 are the fixed
-            // values that SMInputParam reports for SubId parameters anyway.
-            foreach (SMInputParam set in ParamList)
-            {
-                set.Gain = 1;
-                set.Threshold = 0;
-                set.ParamNum = subEvents[ctr++].Number;
-                set.ParamType = SMEventInputType.SubId.Id;
-            }
+            SetSubEventParams();
 
             // Raised only after the code and parameters are consistent with the new list.
             if (SubEventsListChanged != null) SubEventsListChanged(this, EventArgs.Empty);
